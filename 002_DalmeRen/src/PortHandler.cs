@@ -15,6 +15,6 @@ namespace DalmeRen
         /// <summary>
         /// The received-data and disconnect callbacks are supplied together in a single call.
         /// </summary>
-        void SetDelegate(VelviVelDelegate.WhenReceivedData receivedData, VelviVelDelegate.WhenDisconnect connectError);
+        void SetDelegate(AsReaderDelegate.WhenReceivedData receivedData, AsReaderDelegate.WhenDisconnect connectError);
     }
 }

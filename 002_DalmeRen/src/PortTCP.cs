@@ -17,8 +17,8 @@ namespace DalmeRen
 		private TcpClient Tcp_Client;
 		public string IpAddress = "";
 		public int Port;
-        public VelviVelDelegate.WhenReceivedData whenReceivedData;
-        public VelviVelDelegate.WhenDisconnect whenConnectError;
+        public AsReaderDelegate.WhenReceivedData whenReceivedData;
+        public AsReaderDelegate.WhenDisconnect whenConnectError;
         public Types.ProtocolTypes PortProtocolType { get; set; }
         #endregion
 
@@ -52,7 +52,7 @@ namespace DalmeRen
 
         #region Public Methods
         #region SetDelegate
-        public void SetDelegate(VelviVelDelegate.WhenReceivedData recivedData, VelviVelDelegate.WhenDisconnect connectError)
+        public void SetDelegate(AsReaderDelegate.WhenReceivedData recivedData, AsReaderDelegate.WhenDisconnect connectError)
         {
             whenReceivedData = recivedData;
             whenConnectError = connectError;

@@ -219,9 +219,8 @@ namespace DalmeRen
                 while (IsStart)
                 {
                     // A new buffer is made for each read, so an array already passed to
-                    // whenReceivedData is never overwritten. The whole 2048-byte array is passed,
-                    // not just the first length bytes, and the rest stays zero. TCP may split one
-                    // frame across reads or join several frames in one read.
+                    // whenReceivedData is never overwritten. Only the bytes received are passed on.
+                    // TCP may split one frame across reads or join several frames in one read.
                     Byte[] buffer = new Byte[2048];
                     int length = s.Receive(buffer);
                     // Zero bytes means the client closed the connection, and this thread then
@@ -232,6 +231,7 @@ namespace DalmeRen
                     }
                     else
                     {
+                        Array.Resize(ref buffer, length);
                         System.Console.WriteLine("TCP RCV:" + BitConverter.ToString(buffer));
                         whenReceivedData?.Invoke(buffer);
                     }

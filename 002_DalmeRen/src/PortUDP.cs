@@ -23,7 +23,7 @@ namespace DalmeRen
         private DeviceInformation[] remoteDeviceList;
         private readonly int TIMEOUT = 1000;
         private int Port = 8160;
-        public VelviVelDelegate.WhenSearchedDevices whenSearchedDevices;
+        public AsReaderDelegate.WhenSearchedDevices whenSearchedDevices;
         #endregion
         //**********
         #region Construction method
@@ -36,7 +36,7 @@ namespace DalmeRen
 
         #region Public Methods
         #region SetDelegate
-        public void SetDelegate(VelviVelDelegate.WhenSearchedDevices recivedDevices)
+        public void SetDelegate(AsReaderDelegate.WhenSearchedDevices recivedDevices)
         {
             whenSearchedDevices = recivedDevices;
         }

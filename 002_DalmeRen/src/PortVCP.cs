@@ -17,8 +17,8 @@ namespace DalmeRen
 		private SerialPort serialPort;
         public int DataBits = 8;
         public StopBits StopBits = StopBits.One;
-        public VelviVelDelegate.WhenReceivedData whenReceivedData;
-        public VelviVelDelegate.WhenDisconnect whenConnectError;
+        public AsReaderDelegate.WhenReceivedData whenReceivedData;
+        public AsReaderDelegate.WhenDisconnect whenConnectError;
         public Types.ProtocolTypes PortProtocolType { get; set; }
         #endregion
 
@@ -33,7 +33,7 @@ namespace DalmeRen
 
         #region Public Methods
         #region SetDelegate
-        public void SetDelegate(VelviVelDelegate.WhenReceivedData recivedData, VelviVelDelegate.WhenDisconnect connectError)
+        public void SetDelegate(AsReaderDelegate.WhenReceivedData recivedData, AsReaderDelegate.WhenDisconnect connectError)
         {
             whenReceivedData = recivedData;
             whenConnectError = connectError;

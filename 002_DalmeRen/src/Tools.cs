@@ -1,4 +1,4 @@
-using DalmeRen.Types;
+using static DalmeRen.Types;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -353,7 +353,7 @@ namespace DalmeRen
         /// <param name="portHandler"> vcp or tcp</param>
         /// <param name="whenReceivedCommandText"> callback data</param>
         /// <param name="moduleName"> model name</param>
-        public static uint Send(FrameData frame, PortHandler portHandler, VelviVelDelegate.WhenReceivedCommandText whenReceivedCommandText, string moduleName)
+        public static uint Send(FrameData frame, PortHandler portHandler, AsReaderDelegate.WhenReceivedCommandText whenReceivedCommandText, string moduleName)
         {
             byte[] sendBytes = Tools.FrameToByteArray(frame);
             uint ret = portHandler.Send(sendBytes);

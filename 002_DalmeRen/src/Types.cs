@@ -27,6 +27,12 @@ namespace DalmeRen
             _460800
         }
 
+        public enum ConnectState
+        {
+            Success = 0,
+            Failed
+        }
+
         public enum CSMode
         {
             Server = 0,

@@ -20,7 +20,7 @@ namespace DalmeRen
     public class VelviVel
     {
         #region Property
-        VelviVelDelegate velviVelDelegate = new VelviVelDelegate();
+        AsReaderDelegate velviVelDelegate = new AsReaderDelegate();
         PortUDP portUDP = new PortUDP("230.1.1.168",8161);
         // 连接状态
         PortHandler portHandler;
@@ -243,7 +243,7 @@ namespace DalmeRen
         /// 设置委托实例
         /// </summary>
         /// <param name="delegates"></param>
-        public void SetDelegates(VelviVelDelegate delegates)
+        public void SetDelegates(AsReaderDelegate delegates)
         {
             // The delegates object is read on every send and receive. Replacing it takes effect
             // from the next frame onward.
@@ -1264,7 +1264,7 @@ namespace DalmeRen
             {
                 string data = "";
 
-                if (frequencyAutoFixed == FrequencyAutoFixed.Fixed)
+                if (frequencyAutoFixed == FrequencyAutoFixed.Fixed_frequency)
                 {
                     string point = "";
                     // Fixed mode packs the channel list as one byte per point, for example {1, 10}
@@ -1386,7 +1386,7 @@ namespace DalmeRen
                 {
                     readParameters.MatchData = "";
                 }
-                if (readParameters.MatchArea != MatchArea.Ignore)
+                if (readParameters.MatchArea != MatchArea.None)
                 {
                     areaMatch = Tools.MakeOptionParameter(readParameters.MatchArea, readParameters.MatchStartAddress, readParameters.MatchData);
                     datas.Add(new DataPIDValueType()
@@ -1501,7 +1501,7 @@ namespace DalmeRen
                 {
                     inventoryParameters.MatchData = "";
                 }
-                if (inventoryParameters.MatchArea != MatchArea.Ignore)
+                if (inventoryParameters.MatchArea != MatchArea.None)
                 {
                     areaMatch = Tools.MakeOptionParameter(inventoryParameters.MatchArea, inventoryParameters.MatchStartAddress, inventoryParameters.MatchData);
                     datas.Add(new DataPIDValueType()
@@ -1701,7 +1701,7 @@ namespace DalmeRen
                         ValueType = Types.ValueType.HexNeedLength
                     });
                 }
-                if (writeParameters.MatchArea != Types.MatchArea.Ignore && writeParameters.MatchData != null && writeParameters.MatchData.Length > 0)
+                if (writeParameters.MatchArea != Types.MatchArea.None && writeParameters.MatchData != null && writeParameters.MatchData.Length > 0)
                 {
                     areaMatch = Tools.MakeOptionParameter(writeParameters.MatchArea, writeParameters.MatchStartAddress, writeParameters.MatchData);
                     datas.Add(new DataPIDValueType()
@@ -1779,7 +1779,7 @@ namespace DalmeRen
                         ValueType=Types.ValueType.ByteToHex,
                    }
                 };
-                if (lockParameters.MatchArea != Types.MatchArea.Ignore && lockParameters.MatchData != null && lockParameters.MatchData.Length > 0)
+                if (lockParameters.MatchArea != Types.MatchArea.None && lockParameters.MatchData != null && lockParameters.MatchData.Length > 0)
                 {
                     areaMatch = Tools.MakeOptionParameter(lockParameters.MatchArea, lockParameters.MatchStartAddress, lockParameters.MatchData);
                     datas.Add(new DataPIDValueType()
@@ -1854,7 +1854,7 @@ namespace DalmeRen
                         ValueType = Types.ValueType.None
                     });
                 }
-                if (killParameters.MatchArea != Types.MatchArea.Ignore && killParameters.MatchData != null && killParameters.MatchData.Length > 0)
+                if (killParameters.MatchArea != Types.MatchArea.None && killParameters.MatchData != null && killParameters.MatchData.Length > 0)
                 {
                     areaMatch = Tools.MakeOptionParameter(killParameters.MatchArea, killParameters.MatchStartAddress, killParameters.MatchData);
                     datas.Add(new DataPIDValueType()
