@@ -3,6 +3,13 @@
 set -u
 cd "$(dirname "$0")/.."
 dotnet build Demo.sln -nologo -v q || exit 1
+if [ -z "${DISPLAY:-}" ]; then
+  Xvfb :77 -screen 0 1280x1024x24 >/dev/null 2>&1 &
+  xvfb=$!
+  export DISPLAY=:77
+  trap 'kill $xvfb' EXIT
+  sleep 2
+fi
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 mono "$runner" tests/bin/Debug/net48/Tests.dll -noshadow 2>&1 | tee /tmp/xunit.out
 rc=${PIPESTATUS[0]}

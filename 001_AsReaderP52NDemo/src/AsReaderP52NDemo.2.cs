@@ -1,6 +1,5 @@
 using DalmeRen;
-using AsReaderP52N.Tags;
-using AsReaderP52N.Types;
+using static DalmeRen.Types;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -140,7 +139,7 @@ namespace AsReaderP52N_Demo
       this.Invoke(new Action(() =>
       {
         // Any GPO status other than Low is shown as "high".
-        string str = gpoStatus == GPOStatus.Low ? "low" : "high";
+        string str = gpoStatus == GPOStatus.Low_level ? "low" : "high";
         if (connectType == ConnectType.RS232)
             ShowMessage(string.Format("[{0}:{1}][Gpi {2} start][{3}]", (object) this.cmbPortRs232.SelectedItem, (object) this.cmbConnBaudRate232.Text, (object) Convert.ToByte(gpiTriggerPorts), (object) str));
         else if (connectType == ConnectType.TCP)
@@ -161,7 +160,7 @@ namespace AsReaderP52N_Demo
     {
       this.Invoke(new Action(() =>
       {
-        string str = gpoStatus == GPOStatus.Low ? "low" : "high";
+        string str = gpoStatus == GPOStatus.Low_level ? "low" : "high";
         if (connectType == ConnectType.RS232)
             ShowMessage(string.Format("[{0}:{1}][Gpi {2} over][{3}]", (object) this.cmbPortRs232.SelectedItem, (object) this.cmbConnBaudRate232.Text, (object) Convert.ToByte(gpiTriggerPorts), (object) str));
         else if (connectType == ConnectType.TCP)
@@ -250,7 +249,7 @@ namespace AsReaderP52N_Demo
 
     private void InitPorts()
     {
-      string[] portList = this.GetPortList();
+      string[] portList = GetPortList();
       this.cmbPortRs232.Items.Clear();
       this.cmbPortRs485.Items.Clear();
 
@@ -342,7 +341,7 @@ namespace AsReaderP52N_Demo
                 // in WhenConnected.
                 isRevBaseVersion = false;
                 this.GetBaseVersion();
-                this.resetEvent.WaitOne(2000);
+                resetEvent.WaitOne(2000);
                 if (isRevBaseVersion || MessageBox.Show("This is an invalid connection.Do you like to continue?", "Tips", MessageBoxButtons.OKCancel,MessageBoxIcon.Question)==DialogResult.OK)
                 {
                     isConnected = true;
@@ -369,11 +368,11 @@ namespace AsReaderP52N_Demo
             // ReceivedBaseVersion.
             isRevBaseVersion = false;
             this.GetBaseVersion();
-            this.resetEvent.WaitOne(2000);
+            resetEvent.WaitOne(2000);
             if (isRevBaseVersion == false)
             {
                 this.GetBaseVersion();
-                this.resetEvent.WaitOne(2000);
+                resetEvent.WaitOne(2000);
               }
 
                 if (isRevBaseVersion == false)

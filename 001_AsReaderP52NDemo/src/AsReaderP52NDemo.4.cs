@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Threading;
 using System.Windows.Forms;
 using DalmeRen;
-using AsReaderP52N.Types;
+using static DalmeRen.Types;
 using System.Timers;
 
 namespace AsReaderP52N_Demo
@@ -151,7 +151,7 @@ namespace AsReaderP52N_Demo
                     TriggerBindCommand = txtGPITriggerCmd.Text,
                     TriggerStopCondition = (byte)cmbGPITriggerStop.SelectedIndex,
                     DelayTime = ushort.Parse(txtDelayTime.Text.ToString()),
-                    ReportOnOff = (cbReportOnOff.Visible && cbReportOnOff.Checked) ? ReportOnOff.On : ReportOnOff.Off
+                    ReportOnOff = (cbReportOnOff.Visible && cbReportOnOff.Checked) ? ReportOnOff.ReportOn : ReportOnOff.ReportOff
                 };
 
                 Device.SetGpiTrigger(gpiInfo);
@@ -600,8 +600,8 @@ namespace AsReaderP52N_Demo
                     Ant6 = cbIvtAnt6.Checked,
                     Ant7 = cbIvtAnt7.Checked,
                     Ant8 = cbIvtAnt8.Checked,
-                    TIDMode = rbTIDModeA.Checked ? TIDMode.TIDModeA : TIDMode.TIDModeB,
-                    ReadTagArea = rbEPCRead.Checked ? TagArea.EPC : rbTIDRead.Checked ? TagArea.TID : rbUserDataRead.Checked ? TagArea.UserData : TagArea.Rserved,
+                    TIDMode = rbTIDModeA.Checked ? TIDMode.Adaptive : TIDMode.FixedLength,
+                    ReadTagArea = rbEPCRead.Checked ? TagArea.EPC : rbTIDRead.Checked ? TagArea.TID : rbUserDataRead.Checked ? TagArea.User : TagArea.Reserved,
                     StartAddress = int.Parse(txtReadStartAddress.Text == "" ? "0" : txtReadStartAddress.Text),
                     ReadDataLength = byte.Parse(txtReadLength.Text == "" ? "0" : txtReadLength.Text),
                     Password = txtReadPwd.Text
@@ -609,7 +609,7 @@ namespace AsReaderP52N_Demo
 
                 if (cbReadMatch.Checked)
                 {
-                    parameters.MatchArea = rbEPCr.Checked ? MatchArea.EPC : rbTIDr.Checked ? MatchArea.TID : MatchArea.UserData;
+                    parameters.MatchArea = rbEPCr.Checked ? MatchArea.EPC : rbTIDr.Checked ? MatchArea.TID : MatchArea.User;
                     parameters.MatchStartAddress = int.Parse(txtReadMatchStartAddress.Text == "" ? "0" : txtReadMatchStartAddress.Text);
                     parameters.MatchData = txtReadMatchData.Text;
                 }
@@ -914,7 +914,7 @@ namespace AsReaderP52N_Demo
             // EPC bank reads are only requested in plain EPC mode.
             if (rbIvt6c.Checked)
             {
-                parameters.InventoryType = rbIvtMagnusS3.Checked ? DalmeRen.Types.InventoryType.MagnusS3 : rbIvtMoisture.Checked ? DalmeRen.Types.InventoryType.Moisture : DalmeRen.Types.InventoryType.EPC;
+                parameters.InventoryType = rbIvtMagnusS3.Checked ? DalmeRen.Types.InventoryType.Temperature : rbIvtMoisture.Checked ? DalmeRen.Types.InventoryType.Moisture : DalmeRen.Types.InventoryType.EPC;
                 parameters.ReadTIDArea = rbIvtEPC.Checked && cbIvtTID.Checked;
                 parameters.ReadUserArea = rbIvtEPC.Checked && cbIvtUserData.Checked;
                 parameters.ReadReservedArea = rbIvtEPC.Checked && cbIvtReservedData.Checked;
@@ -934,7 +934,7 @@ namespace AsReaderP52N_Demo
             // Otherwise the inventory runs unfiltered even if the match box is checked.
             if (cbReadMatch.Checked && txtReadMatchData.Text.Trim() != "" && txtReadMatchStartAddress.Text.Trim() != "")
             {
-                parameters.MatchArea = rbEPCr.Checked ? MatchArea.EPC : rbTIDr.Checked ? MatchArea.TID : MatchArea.UserData;
+                parameters.MatchArea = rbEPCr.Checked ? MatchArea.EPC : rbTIDr.Checked ? MatchArea.TID : MatchArea.User;
                 parameters.MatchData = txtReadMatchData.Text.Trim();
                 // ushort.Parse throws on non-numeric or out-of-range text. Nothing in this method
                 // catches it.

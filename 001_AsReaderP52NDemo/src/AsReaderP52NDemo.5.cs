@@ -52,7 +52,7 @@ namespace AsReaderP52N_Demo
                     }
                     else
                     {
-                        param.MatchArea = Types.MatchArea.NoMatch;
+                        param.MatchArea = Types.MatchArea.None;
                     }
                     Device.WriteTag(param);
                 }
@@ -133,7 +133,7 @@ namespace AsReaderP52N_Demo
                 }
                 else
                 {
-                    param.MatchArea = Types.MatchArea.NoMatch;
+                    param.MatchArea = Types.MatchArea.None;
                 }
                 Device.LockTag(param);
             }
@@ -206,7 +206,7 @@ namespace AsReaderP52N_Demo
                 }
                 else
                 {
-                    param.MatchArea = Types.MatchArea.NoMatch;
+                    param.MatchArea = Types.MatchArea.None;
                 }
                 Device.KillTag(param);
             }

@@ -4,7 +4,6 @@ namespace AsReaderP52N_Demo {
     using System.Linq;
     using System.Drawing;
     using System.Windows.Forms;
-    using AsReaderP52N_SDK;
     using System.Threading;
 
     public partial class AsReaderP52NDemo : System.Windows.Forms.Form {

@@ -1,4 +1,3 @@
-using AsReaderP52N_SDK;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

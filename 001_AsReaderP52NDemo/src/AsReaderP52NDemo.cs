@@ -4,8 +4,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Threading;
-using ASUHFRFIDReader;
-using ASUHFRFIDReaderDLL;
 
 namespace AsReaderP52N_Demo
 {

@@ -27,7 +27,7 @@ namespace AsReaderP52N_Demo
         /// One shared reader instance serves the whole process, so every static wrapper here acts
         /// on the same connection.
         /// </summary>
-        private static AsReader asreader = new AsReader();
+        private static VelviVel asreader = new VelviVel();
         private static AsReaderDelegate asReaderDelegate = new AsReaderDelegate();
 
         /// <summary>
