@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -33,6 +34,104 @@ public sealed class FormHost
     public T On<T>(Func<T> func) { return (T)Form.Invoke(func); }
 
     public void On(Action action) { Form.Invoke(action); }
+
+    /// <summary>Brings the control's tab pages to the front, as a user does before using it.</summary>
+    public void Show(string name)
+    {
+        On(() =>
+        {
+            for (Control c = Field(name); c != null; c = c.Parent)
+                if (c is TabPage && c.Parent is TabControl && ((TabControl)c.Parent).SelectedTab != c)
+                    ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+        });
+    }
+
+    /// <summary>Runs a handler of the form whose control the first commit hides.</summary>
+    public void Handler(string method)
+    {
+        On(() => typeof(AsReaderP52NDemo).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, new object[] { null, null }));
+    }
+
+    public void Click(string name)
+    {
+        Show(name);
+        On(() => ((Button)Field(name)).PerformClick());
+    }
+
+    public string Text(string name) { return On(() => Field(name).Text); }
+
+    public void Set(string name, string text) { On(() => Field(name).Text = text); }
+
+    public void Check(string name, bool value)
+    {
+        On(() =>
+        {
+            if (Field(name) is RadioButton) ((RadioButton)Field(name)).Checked = value;
+            else ((CheckBox)Field(name)).Checked = value;
+        });
+    }
+
+    public void Select(string name, int index) { On(() => ((ComboBox)Field(name)).SelectedIndex = index); }
+
+    public int Selected(string name) { return On(() => ((ComboBox)Field(name)).SelectedIndex); }
+
+    /// <summary>The message log.</summary>
+    public string Log { get { return Text("Devmes"); } }
+
+    /// <summary>Waits until the condition, read on the UI thread, holds.</summary>
+    public void WaitUntil(Func<bool> condition, string what, int seconds = 15)
+    {
+        for (var end = DateTime.Now.AddSeconds(seconds); DateTime.Now < end; Thread.Sleep(100))
+            if (On(condition)) return;
+        throw new TimeoutException("Never came true: " + what + "\n" + Log);
+    }
+
+    /// <summary>Waits until the message log holds the text.</summary>
+    public void WaitForLog(string text, int seconds = 15)
+    {
+        WaitUntil(() => Field("Devmes").Text.Contains(text), "log shows " + text, seconds);
+    }
+
+    /// <summary>Empties the message log, so later waits see only new lines.</summary>
+    public void ClearLog() { On(() => Field("Devmes").Text = ""); }
+
+    /// <summary>Connects to the stand-in as a TCP client, as a user does.</summary>
+    public void ConnectTcp(int port)
+    {
+        Set("cmbTCPIPAddr", Stub.Ip);
+        Set("TcpPort", port.ToString());
+        Click("btnTcpConnect");
+        WaitForLog("Received reader information.");
+    }
+
+    public void Disconnect()
+    {
+        if (!On(() => Field("btnTCPDisconnect").Enabled)) return;
+        Click("btnTCPDisconnect");
+        WaitForLog("Disconnected");
+    }
+
+    /// <summary>Clicks a button whose handler opens a modal window, without waiting for it.</summary>
+    public void ClickModal(string name)
+    {
+        Show(name);
+        Form.BeginInvoke(new Action(() => ((Button)Field(name)).PerformClick()));
+    }
+
+    /// <summary>The open window of that title, once it is shown.</summary>
+    public Form Window(string title)
+    {
+        Form window = null;
+        WaitUntil(() => (window = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == title && f.Visible)) != null, "window " + title);
+        return window;
+    }
+
+    /// <summary>Clicks a button of a message box or dialog, found by its text.</summary>
+    public void Answer(string title, string button)
+    {
+        Form window = Window(title);
+        On(() => window.Controls.Cast<Control>().OfType<Button>().First(b => b.Text == button).PerformClick());
+    }
 
     /// <summary>The form's control field of that name, placed on a page or not.</summary>
     public Control Field(string name)

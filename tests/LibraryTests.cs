@@ -70,6 +70,14 @@ public class ReceiveTests : IDisposable
         Thread.Sleep(300);
     }
 
+    /// <summary>Waits for the callbacks, which run on pool threads, to reach a count.</summary>
+    static void WaitFor(Func<int> count, int expected)
+    {
+        for (int i = 0; i < 50 && count() < expected; i++)
+            Thread.Sleep(100);
+        Thread.Sleep(200);
+    }
+
     [Fact]
     public void SplitAndJoinedFramesAreEachDispatchedOnce()
     {
@@ -86,6 +94,7 @@ public class ReceiveTests : IDisposable
         range.CopyTo(joined, 0);
         Reply("00010204", "04").CopyTo(joined, range.Length);
         Write(joined, 0, joined.Length);
+        WaitFor(() => versions.Count + ranges.Count, 3);
 
         Assert.Equal(new[] { "1.2.3.4" }, versions);
         ranges.Sort();
@@ -99,10 +108,12 @@ public class ReceiveTests : IDisposable
         callbacks.whenReceivedCRCError = () => Interlocked.Increment(ref errors);
         byte[] good = Reply("00010204", "03");
         Write(good, 0, good.Length);
+        WaitFor(() => errors, 1);
         Assert.Equal(0, errors);
         byte[] bad = Reply("00010204", "03");
         bad[bad.Length - 1] ^= 0xFF;
         Write(bad, 0, bad.Length);
+        WaitFor(() => errors, 1);
         Assert.Equal(1, errors);
     }
 }

@@ -81,10 +81,10 @@ namespace AsReaderP52N_Demo
             Device.whenReceivedData = ReceivedData;
             string error = null;
             uint packageNo = 0;
-            for (int offset = 0; error == null && offset <= image.Length; offset += PackageSize, packageNo++)
+            for (int offset = 0; error == null; offset += PackageSize, packageNo++)
             {
-                byte[] package = new byte[Math.Min(PackageSize, image.Length - offset)];
-                Array.Copy(image, offset, package, 0, package.Length);
+                byte[] package = new byte[Math.Max(0, Math.Min(PackageSize, image.Length - offset))];
+                Array.Copy(image, Math.Min(offset, image.Length), package, 0, package.Length);
                 answered.Reset();
                 uint sent = upgradeType == UpgradeType.UpgradeApp
                     ? Device.UpgradeApp(packageNo, package, connectType, rs485Address)
