@@ -3,13 +3,16 @@ using System.Windows.Forms;
 using Xunit;
 
 /// <summary>A stand-in listening on 8160, with the form connected to it as a TCP client.</summary>
-public sealed class ConnectedReader : IDisposable
+public class ConnectedReader : IDisposable
 {
-    public readonly Stub Stub = new Stub("--port 8160");
+    public readonly Stub Stub;
     public readonly FormHost Host = FormHost.Instance;
 
-    public ConnectedReader()
+    public ConnectedReader() : this(null) { }
+
+    protected ConnectedReader(string tagsFile)
     {
+        Stub = new Stub("--port 8160", tagsFile);
         Host.Disconnect();
         Host.ConnectTcp(8160);
     }

@@ -35,15 +35,36 @@ public sealed class FormHost
 
     public void On(Action action) { Form.Invoke(action); }
 
-    /// <summary>Brings the control's tab pages to the front, as a user does before using it.</summary>
+    /// <summary>
+    /// Brings the control's tab pages to the front, as a user does before using it, and lets the
+    /// reads that a page change starts finish.
+    /// </summary>
     public void Show(string name)
     {
-        On(() =>
+        bool changed = On(() =>
         {
+            bool any = false;
             for (Control c = Field(name); c != null; c = c.Parent)
                 if (c is TabPage && c.Parent is TabControl && ((TabControl)c.Parent).SelectedTab != c)
+                {
                     ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+                    any = true;
+                }
+            return any;
         });
+        if (changed)
+            WaitIdle();
+    }
+
+    /// <summary>Waits until the message log has not changed for a second.</summary>
+    public void WaitIdle()
+    {
+        string last = null;
+        for (int i = 0; i < 100 && Log != last; i++)
+        {
+            last = Log;
+            Thread.Sleep(1000);
+        }
     }
 
     /// <summary>Runs a handler of the form whose control the first commit hides.</summary>
@@ -60,10 +81,15 @@ public sealed class FormHost
 
     public string Text(string name) { return On(() => Field(name).Text); }
 
-    public void Set(string name, string text) { On(() => Field(name).Text = text); }
+    public void Set(string name, string text)
+    {
+        Show(name);
+        On(() => Field(name).Text = text);
+    }
 
     public void Check(string name, bool value)
     {
+        Show(name);
         On(() =>
         {
             if (Field(name) is RadioButton) ((RadioButton)Field(name)).Checked = value;
@@ -71,7 +97,11 @@ public sealed class FormHost
         });
     }
 
-    public void Select(string name, int index) { On(() => ((ComboBox)Field(name)).SelectedIndex = index); }
+    public void Select(string name, int index)
+    {
+        Show(name);
+        On(() => ((ComboBox)Field(name)).SelectedIndex = index);
+    }
 
     public int Selected(string name) { return On(() => ((ComboBox)Field(name)).SelectedIndex); }
 

@@ -54,7 +54,7 @@ namespace AsReaderP52N_Demo
                         // Rows are only appended, and the table is cleared together with the grid
                         // in ClearTableData, so stored indexes stay valid.
                         num = dgvTags.Rows.Add();
-                        TagHashTable.Add(tag.TagCode, num);
+                        GBTagHashTable.Add(tag.TagCode, num);
                         // Column 0 is a 1-based sequence number. Row index 0 shows "1".
                         dgvTags.Rows[num].Cells[0].Value = (num + 1).ToString();
                         dgvTags.Rows[num].Cells[1].Value = ivtTagType == IvtTagType.EPC ? "6C" : "GB";
@@ -560,6 +560,7 @@ namespace AsReaderP52N_Demo
             total_time = 0;
             dgvTags.Rows.Clear();
             TagHashTable.Clear();
+            GBTagHashTable.Clear();
             lblSingulationRate.Text = "0";
             // If an inventory is running, the timers restart so rate and duration count from the
             // cleared state.

@@ -2110,7 +2110,7 @@ namespace DalmeRen
                             case "00011230"://gb标签信息
                                 recoding = "INVENTORY_GB_TAG";
                                 GBTag gbtag = new GBTag();
-                                gbtag = (GBTag)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_Tag, gbtag);
+                                gbtag = (GBTag)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_GBTag, gbtag);
                                 // This turns the reader's 8-bit RSSI code into dB. The top 5 bits
                                 // are a power-of-two exponent, the low 3 bits are a fraction in
                                 // eighths, and 110 is subtracted. For example, code 0x50 (exponent

@@ -102,7 +102,9 @@ namespace ReaderStub
             round();
             if (mode == 0)
             {
-                Send(readEndControl, "00");
+                // The round ends a moment after its last tag, as the reader's own round does.
+                string end = readEndControl;
+                System.Threading.Tasks.Task.Delay(200).ContinueWith(_ => { lock (sync) Send(end, "00"); });
                 return;
             }
             inventoryRunning = true;
