@@ -37,17 +37,6 @@ public class DeviceTests : IClassFixture<ConnectedReader>
         host.ClearLog();
     }
 
-    /// <summary>Sets a value through the form, scrambles the field, and gets it back.</summary>
-    void SetAndGet(string set, string result, string get, Action scramble, Func<bool> readBack)
-    {
-        host.ClearLog();
-        host.Click(set);
-        host.WaitForLog(result + ":Setting succeed.(0)");
-        host.On(scramble);
-        host.Click(get);
-        host.WaitUntil(readBack, "the reader's value is shown after " + get);
-    }
-
     [Fact]
     public void InformationShowsTheReadersInfoVersionsAndMac()
     {
@@ -68,21 +57,21 @@ public class DeviceTests : IClassFixture<ConnectedReader>
     public void BasicSettingsAreStoredByTheReaderAndReadBack()
     {
         host.Select("cmbRs232Baudrate", 4);
-        SetAndGet("btnSetRS232Baudrate", "RS232", "btnGetRS232Params", () => host.Select("cmbRs232Baudrate", 0), () => host.Selected("cmbRs232Baudrate") == 4);
+        host.SetAndGet("btnSetRS232Baudrate", "RS232", "btnGetRS232Params", () => host.Select("cmbRs232Baudrate", 0), () => host.Selected("cmbRs232Baudrate") == 4);
         host.Set("txtRs485Address", "7");
         host.Select("cmbRs485Baudrate", 1);
-        SetAndGet("btnSetRS485Baudrate", "RS485", "btnGetRS485Params", () => host.Set("txtRs485Address", ""), () => host.Text("txtRs485Address") == "7" && host.Selected("cmbRs485Baudrate") == 1);
+        host.SetAndGet("btnSetRS485Baudrate", "RS485", "btnGetRS485Params", () => host.Set("txtRs485Address", ""), () => host.Text("txtRs485Address") == "7" && host.Selected("cmbRs485Baudrate") == 1);
         host.Check("rbStaticIP", true);
         host.Set("txtIP", Stub.Ip);
         host.Set("txtMask", "255.255.0.0");
         host.Set("txtGateway", "10.231.0.1");
         host.Set("txtDns1", "10.231.0.1");
         host.Set("txtDns2", "10.231.0.9");
-        SetAndGet("btnSetEthernet", "Ethernet", "btnGetEthernet", () => host.Set("txtDns2", ""), () => host.Text("txtDns2") == "10.231.0.9" && host.Text("txtMask") == "255.255.0.0");
+        host.SetAndGet("btnSetEthernet", "Ethernet", "btnGetEthernet", () => host.Set("txtDns2", ""), () => host.Text("txtDns2") == "10.231.0.9" && host.Text("txtMask") == "255.255.0.0");
         host.Set("txtServerPort", "9000");
-        SetAndGet("btnSetCS", "TCP Server", "btnGetCS", () => host.Set("txtServerPort", ""), () => host.Text("txtServerPort") == "9000");
+        host.SetAndGet("btnSetCS", "TCP Server", "btnGetCS", () => host.Set("txtServerPort", ""), () => host.Text("txtServerPort") == "9000");
         host.Set("txtReadTime", "2025-01-02 03:04:05");
-        SetAndGet("btnSetTime", "Time", "btnGetTime", () => host.Set("txtReadTime", ""), () => host.Text("txtReadTime").StartsWith("2025.01.02 03:0"));
+        host.SetAndGet("btnSetTime", "Time", "btnGetTime", () => host.Set("txtReadTime", ""), () => host.Text("txtReadTime").StartsWith("2025.01.02 03:0"));
         host.Select("cmbBeepOnOff", 1);
         host.Click("btnSetBeepOnOff");
         host.WaitForLog("Beep On/Off:Setting succeed.(0)");
@@ -110,7 +99,7 @@ public class DeviceTests : IClassFixture<ConnectedReader>
         host.Select("cmbGPITriggerStart", 2);
         host.Select("cmbGPITriggerStop", 1);
         host.Set("txtDelayTime", "0");
-        SetAndGet("btnSetGPITrigger", "GPI trigger settings", "btnGetGPITrigger", () => host.Select("cmbGPITriggerStart", 0),
+        host.SetAndGet("btnSetGPITrigger", "GPI trigger settings", "btnGetGPITrigger", () => host.Select("cmbGPITriggerStart", 0),
             () => host.Selected("cmbGPITriggerStart") == 2 && host.Selected("cmbGPITriggerStop") == 1);
         stub.Input("gpi 1 1");
         host.WaitForLog("[" + Stub.Ip + ":8160][Gpi 0 start][high]");
@@ -133,7 +122,7 @@ public class DeviceTests : IClassFixture<ConnectedReader>
         host.Set("txtEASUnMKeepTimes", "0");
         host.Check("ckUnMGPO2", true);
         host.Select("cmbUnMGPO2", 0);
-        SetAndGet("btnSetEAS", "EAS", "btnGetEAS", () => { host.Set("txtMatchData", ""); host.Check("ckMGPO1", false); },
+        host.SetAndGet("btnSetEAS", "EAS", "btnGetEAS", () => { host.Set("txtMatchData", ""); host.Check("ckMGPO1", false); },
             () => host.Text("txtMatchData") == "3008" && host.Text("txtEASMKeepTimes") == "5" && ((CheckBox)host.Field("ckMGPO1")).Checked
                 && host.Selected("cmbMGPO1") == 1 && ((CheckBox)host.Field("ckUnMGPO2")).Checked && !((CheckBox)host.Field("ckUnMGPO1")).Checked);
     }

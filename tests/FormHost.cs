@@ -125,6 +125,17 @@ public sealed class FormHost
     /// <summary>Empties the message log, so later waits see only new lines.</summary>
     public void ClearLog() { On(() => Field("Devmes").Text = ""); }
 
+    /// <summary>Sets a value through the form, scrambles the controls, and gets it back.</summary>
+    public void SetAndGet(string set, string result, string get, Action scramble, Func<bool> readBack)
+    {
+        ClearLog();
+        Click(set);
+        WaitForLog(result + ":Setting succeed.(0)");
+        On(scramble);
+        Click(get);
+        WaitUntil(readBack, "the reader's value is shown after " + get);
+    }
+
     /// <summary>Connects to the stand-in as a TCP client, as a user does.</summary>
     public void ConnectTcp(int port)
     {

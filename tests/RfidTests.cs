@@ -13,16 +13,6 @@ public class RfidTests : IClassFixture<ConnectedReader>
         host.ClearLog();
     }
 
-    /// <summary>Sets through the form, scrambles the controls, and gets the reader's value back.</summary>
-    void SetAndGet(string set, string result, string get, System.Action scramble, System.Func<bool> readBack)
-    {
-        host.Click(set);
-        host.WaitForLog(result + ":Setting succeed.(0)");
-        host.On(scramble);
-        host.Click(get);
-        host.WaitUntil(readBack, "the reader's value is shown after " + get);
-    }
-
     [Fact]
     public void AntennaPowerIsSetPerAntennaAndForAll()
     {
@@ -31,7 +21,7 @@ public class RfidTests : IClassFixture<ConnectedReader>
         host.Select("cmbAntAll", 20);
         host.Check("cbAnt3", false);
         host.Select("cmbAnt2", 25);
-        SetAndGet("btnSetAntPower", "Ant Power", "btnGetAntPower", () => { host.Select("cmbAnt1", 0); host.Select("cmbAnt2", 0); },
+        host.SetAndGet("btnSetAntPower", "Ant Power", "btnGetAntPower", () => { host.Select("cmbAnt1", 0); host.Select("cmbAnt2", 0); },
             () => host.Selected("cmbAnt1") == 20 && host.Selected("cmbAnt2") == 25 && host.Selected("cmbAnt3") == 30 && host.Selected("cmbAnt8") == 20);
     }
 
@@ -51,7 +41,7 @@ public class RfidTests : IClassFixture<ConnectedReader>
         host.Click("btnLeftToRight");
         Assert.Equal("866.300,867.500", host.Text("txtPointList"));
         host.Select("cmbFreqAutoFixed", 0);
-        SetAndGet("btnSetFhop", "Frequency", "btnGetFhop", () => host.Set("txtPointList", ""),
+        host.SetAndGet("btnSetFhop", "Frequency", "btnGetFhop", () => host.Set("txtPointList", ""),
             () => host.Text("txtPointList") == "866.300,867.500" && host.Selected("cmbFreqAutoFixed") == 0);
     }
 
@@ -70,7 +60,7 @@ public class RfidTests : IClassFixture<ConnectedReader>
     {
         host.Select("cmbAutoFree", 1);
         host.Set("txtAutoFreeTime", "250");
-        SetAndGet("btnSetAutoFree", "Auto Free", "btnGetAutoFree", () => host.Set("txtAutoFreeTime", ""),
+        host.SetAndGet("btnSetAutoFree", "Auto Free", "btnGetAutoFree", () => host.Set("txtAutoFreeTime", ""),
             () => host.Text("txtAutoFreeTime") == "250" && host.Selected("cmbAutoFree") == 1);
     }
 
@@ -79,7 +69,7 @@ public class RfidTests : IClassFixture<ConnectedReader>
     {
         host.Set("txtFilterRepeatTime", "30");
         host.Set("txtRSSIMax", "70");
-        SetAndGet("btnSetFilter", "Filter", "btnGetFilter", () => host.Set("txtRSSIMax", ""),
+        host.SetAndGet("btnSetFilter", "Filter", "btnGetFilter", () => host.Set("txtRSSIMax", ""),
             () => host.Text("txtRSSIMax") == "70" && host.Text("txtFilterRepeatTime") == "30");
     }
 
@@ -88,7 +78,7 @@ public class RfidTests : IClassFixture<ConnectedReader>
     {
         host.Set("txtAntMax", "300");
         host.Set("txtFreqPoint", "150");
-        SetAndGet("btnSetResidenceTime", "Residence Time", "btnGetResidenceTime", () => host.Set("txtAntMax", ""),
+        host.SetAndGet("btnSetResidenceTime", "Residence Time", "btnGetResidenceTime", () => host.Set("txtAntMax", ""),
             () => host.Text("txtAntMax") == "300" && host.Text("txtFreqPoint") == "150");
     }
 
@@ -99,7 +89,7 @@ public class RfidTests : IClassFixture<ConnectedReader>
         host.Select("cmbQV", 5);
         host.Select("cmbSeesion", 2);
         host.Select("cmbSearchType", 1);
-        SetAndGet("btnSetEPCBaseband", "EPC Baseband", "btnGetEPCBaseband", () => host.Select("cmbQV", 0),
+        host.SetAndGet("btnSetEPCBaseband", "EPC Baseband", "btnGetEPCBaseband", () => host.Select("cmbQV", 0),
             () => host.Selected("cmbQV") == 5 && host.Selected("cmbSeesion") == 2 && host.Selected("cmbSearchType") == 1
                 && (int)((ComboBox)host.Field("cmbEPCSpeed")).SelectedValue == 3);
     }
