@@ -25,8 +25,8 @@ namespace ReaderStub
         readonly List<StubTag> tags;
         volatile bool inventoryRunning;
         uint heartbeatNo;
-        uint upgradeNext, upgradeSize;
-        ushort upgradeCrc;
+        uint upgradeNext;
+        readonly List<byte> upgradeImage = new List<byte>();
 
         // Settings: every value a Get reads and a Set writes.
         int serialBaud, rs485Address, rs485Baud, ipMode, tcpMode, tcpPort, beepOnOff, beepMode, beep;
@@ -411,26 +411,17 @@ namespace ReaderStub
                 Send(control, "01");
                 return;
             }
-            if (number == 0) { upgradeSize = 0; upgradeCrc = 0; }
-            foreach (byte b in payload)
-                upgradeCrc = Crc(upgradeCrc, b);
-            upgradeSize += (uint)payload.Length;
+            if (number == 0) upgradeImage.Clear();
+            upgradeImage.AddRange(payload);
             upgradeNext = number + 1;
             Send(control, "00");
             if (payload.Length == 0)
             {
-                Console.WriteLine((control == "00010400" ? "App" : "Baseband") + " image received: " + upgradeSize + " bytes, CRC " + upgradeCrc.ToString("X4") + ".");
+                Console.WriteLine((control == "00010400" ? "App" : "Baseband") + " image received: " + upgradeImage.Count + " bytes, CRC "
+                    + Tools.CRC16_CCITT(upgradeImage.ToArray(), upgradeImage.Count).ToString("X4") + ".");
                 upgradeNext = 0;
                 Restart();
             }
-        }
-
-        static ushort Crc(ushort crc, byte b)
-        {
-            crc ^= (ushort)(b << 8);
-            for (int i = 0; i < 8; i++)
-                crc = (ushort)((crc & 0x8000) != 0 ? (crc << 1) ^ 0x1021 : crc << 1);
-            return crc;
         }
 
         public void SendHeartbeat()
