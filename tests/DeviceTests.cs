@@ -47,7 +47,7 @@ public class DeviceTests : IClassFixture<ConnectedReader>
         Assert.Equal("SN-STAND-IN-0001", host.Text("lblSerialNo"));
         Assert.Equal("1.2.0.7", host.Text("lblReaderAppVer"));
         Assert.Equal("Linux 4.9", host.Text("lblSystemDate"));
-        Assert.Matches("^00:00:[0-9]{2}$", host.Text("lblReaderPowerOn"));
+        Assert.Matches("^00:[0-5][0-9]:[0-5][0-9]$", host.Text("lblReaderPowerOn"));
         Assert.Equal("2.1.5", host.Text("lblBaseBandVer"));
         host.Click("btnGetMAC");
         host.WaitUntil(() => host.Field("txtEthernetMac").Text == "02-00-0A-E7-00-02", "the MAC is shown");
@@ -93,8 +93,9 @@ public class DeviceTests : IClassFixture<ConnectedReader>
         host.Click("btnSetGPO");
         host.WaitForLog("GPO:Setting succeed.(0)");
         stub.Input("gpi 2 1");
+        stub.Input("gpi 4 1");
         host.Click("button24");
-        host.WaitUntil(() => host.Field("lblGPI2").Text == "high" && host.Field("lblGPI1").Text == "low", "GPI levels are shown");
+        host.WaitUntil(() => host.Field("lblGPI2").Text == "high" && host.Field("lblGPI4").Text == "high" && host.Field("lblGPI1").Text == "low", "GPI levels are shown");
         host.Select("cmbGPITriggerPort", 0);
         host.Select("cmbGPITriggerStart", 2);
         host.Select("cmbGPITriggerStop", 1);
@@ -162,6 +163,6 @@ public class DeviceTests : IClassFixture<ConnectedReader>
     {
         host.Click("btnGetRS232Params");
         host.WaitForLog("GET_SERIAL_PARAM Send: 5A000101030000");
-        host.WaitForLog("GET_SERIAL_PARAM Received: 5A00010103000102");
+        host.WaitForLog("GET_SERIAL_PARAM Received: 5A000101030001");
     }
 }

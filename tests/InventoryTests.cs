@@ -93,6 +93,7 @@ public class InventoryTests : IClassFixture<ConnectedReader>
         host.Check("rbInventory", true);
         host.Check("cbIvtTimer", true);
         host.Set("txtIvtTimems", "1500");
+        stub.Forget();
         host.Click("btnStartInventory");
         host.WaitUntil(() => Grid.Rows.Count == 3, "tags are read");
         host.WaitUntil(() => host.Field("btnStartInventory").Text == "Start", "the timer stops the inventory", 10);

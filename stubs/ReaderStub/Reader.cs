@@ -143,7 +143,7 @@ namespace ReaderStub
                     }
                 case "0001011E": rep.U8(Store(req.U8(), 1, v => beepOnOff = v)); break;
                 case "0001010A":
-                    for (int i = 0; i < 4; i++) rep.Pid(i + 1).U8(gpi[i]);
+                    foreach (int n in new[] { 4, 1, 2, 3 }) rep.Pid(n).U8(gpi[n - 1]);
                     break;
                 case "0001010C":
                     {
