@@ -72,6 +72,12 @@ public class DeviceTests : IClassFixture<ConnectedReader>
         host.SetAndGet("btnSetCS", "TCP Server", "btnGetCS", () => host.Set("txtServerPort", ""), () => host.Text("txtServerPort") == "9000");
         host.Set("txtReadTime", "2025-01-02 03:04:05");
         host.SetAndGet("btnSetTime", "Time", "btnGetTime", () => host.Set("txtReadTime", ""), () => host.Text("txtReadTime").StartsWith("2025.01.02 03:0"));
+        host.Select("cmbBeep", 1);
+        host.Select("cmbBeepFreqs", 1);
+        host.Select("cmbBeepOnOff", 0);
+        // The first commit hides the Beep group, so its Set handler is run directly.
+        host.Handler("btnSetBeep_Click");
+        host.WaitForLog("SET_BEEP Send: 5A0001011F00020101");
         host.Select("cmbBeepOnOff", 1);
         host.Click("btnSetBeepOnOff");
         host.WaitForLog("Beep On/Off:Setting succeed.(0)");

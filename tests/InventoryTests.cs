@@ -130,6 +130,12 @@ public class InventoryTests : IClassFixture<ConnectedReader>
         Assert.Equal(1, Rows());
         Assert.Equal("GB", Cell("A1B2C3D4E5F60718293A4B5C", 1, 6));
         Assert.Equal("-47", Cell("A1B2C3D4E5F60718293A4B5C", 15, 6));
+        host.Check("rbInventory", true);
+        stub.Forget();
+        host.Click("btnStartInventory");
+        host.WaitUntil(() => Grid.Rows.Count == 1 && (int)Grid.Rows[0].Cells[16].Value >= 3, "repeat GB reads are counted");
+        host.Click("btnStartInventory");
+        stub.WaitFor("Sent 00011231 01");
         host.Check("rbIvt6c", true);
     }
 

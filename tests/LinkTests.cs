@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Net.Sockets;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -38,6 +40,28 @@ public class LinkTests
             host.Click("btnTcpConnect");
             host.WaitForLog("Connect failed.(1)");
             Assert.False(host.On(() => host.Field("tabSettings").Enabled));
+        }
+    }
+
+    [Fact]
+    public void TcpClientDropsALinkWhereNoReaderAnswersWhenTheUserCancels()
+    {
+        using (var stub = new Stub("--port 8170"))
+        using (var busy = new TcpClient(Stub.Ip, 8170))
+        {
+            // The stand-in serves one link at a time, so the form's link waits unanswered.
+            stub.WaitFor("Connected to");
+            host.Set("cmbTCPIPAddr", Stub.Ip);
+            host.Set("TcpPort", "8170");
+            host.ClickModal("btnTcpConnect");
+            host.Answer("Tips", "Cancel");
+            host.WaitUntil(() => host.Field("btnTcpConnect").Enabled, "Connect is offered again");
+            var timer = (System.Timers.Timer)typeof(AsReaderP52N_Demo.AsReaderP52NDemo).GetField("GetTemperatureTimer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(host.Form);
+            Assert.False(timer.Enabled);
+            stub.Forget();
+            busy.Close();
+            // The stand-in then takes the form's waiting link, which the form has closed.
+            host.WaitUntil(() => stub.Count("Connection closed.") == 2, "the form's link is closed");
         }
     }
 

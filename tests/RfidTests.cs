@@ -62,6 +62,9 @@ public class RfidTests : IClassFixture<ConnectedReader>
         host.Set("txtAutoFreeTime", "250");
         host.SetAndGet("btnSetAutoFree", "Auto Free", "btnGetAutoFree", () => host.Set("txtAutoFreeTime", ""),
             () => host.Text("txtAutoFreeTime") == "250" && host.Selected("cmbAutoFree") == 1);
+        host.Set("txtAutoFreeTime", "abc");
+        host.Click("btnSetAutoFree");
+        host.WaitForLog("Free Time is invalid.");
     }
 
     [Fact]

@@ -39,6 +39,9 @@ public sealed class Stub : IDisposable
     /// <summary>Drops the lines printed so far.</summary>
     public void Forget() { lock (lines) lines.Clear(); }
 
+    /// <summary>How many console lines since Forget contain the text.</summary>
+    public int Count(string text) { lock (lines) return lines.Count(l => l.Contains(text)); }
+
     /// <summary>The first console line from now on, or already there, that contains the text.</summary>
     public string WaitFor(string text, int seconds = 15)
     {

@@ -349,6 +349,9 @@ namespace AsReaderP52N_Demo
                 }
                 else
                 {
+                    // Cancelling drops the link and its temperature polling, as on the serial path.
+                    this.GetTemperatureTimer?.Stop();
+                    Device.Disconnect();
                     btnTcpConnect.Enabled = true;
                     return;
                 }
@@ -427,9 +430,10 @@ namespace AsReaderP52N_Demo
         else
             strMsg = strMsg + Environment.NewLine + "Please select baud rate.";
             }
-            // Empty fields are reported together, with one line per problem. The address must
-            // parse as an int, or int.Parse throws.
-            if(txtBaudRate485Address.Text == "")
+            // Empty fields are reported together, with one line per problem. An address that is
+            // empty or not a number is reported the same way.
+            int rs485Address;
+            if(!int.TryParse(txtBaudRate485Address.Text, out rs485Address))
             {
                 if(strMsg == "")
             strMsg = "Please input address.";
@@ -444,7 +448,7 @@ namespace AsReaderP52N_Demo
             {
                 string comPort = cmbPortRs485.SelectedItem.ToString();
                 int uartBaud = Convert.ToInt32(cmbConnBaudRate485.Text);
-                returnCode = Device.ConnectServerWithRS485(comPort, uartBaud, int.Parse(txtBaudRate485Address.Text));
+                returnCode = Device.ConnectServerWithRS485(comPort, uartBaud, rs485Address);
                 if (returnCode == 0)
                 {
                     connectType = ConnectType.RS485;

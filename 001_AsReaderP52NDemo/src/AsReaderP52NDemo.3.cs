@@ -343,11 +343,10 @@ namespace AsReaderP52N_Demo
             for (int i = 0; i < fses.Length; i++)
             {
                 f = int.Parse(fses[i]);
-                // An out-of-range index discards everything collected so far and the loop
-                // continues. With 5 items, "0,9,1" appends only item 1.
+                // An out-of-range index is skipped and the loop continues. With 5 items, "0,9,1"
+                // appends items 0 and 1.
                 if (f >= lbFrequencies.Items.Count)
                 {
-                    fs = "";
                     continue;
                 }
                 if (fs == "")

@@ -88,7 +88,7 @@ namespace AsReaderP52N_Demo
 
             var beepInfo = new DalmeRen.Beep
             {
-                BeepOrOff = (byte) cmbBeepOnOff.SelectedIndex,
+                BeepOrOff = (byte) cmbBeep.SelectedIndex,
                 OnlyoneOrKeep = (byte) cmbBeepFreqs.SelectedIndex
             };
 
@@ -136,9 +136,9 @@ namespace AsReaderP52N_Demo
         {
             try
             {
-                // The message is shown only when all three lists are empty. If any one is empty,
-                // its SelectedIndex of -1 is cast to byte 255.
-                if (cmbGPITriggerPort.SelectedIndex < 0 && cmbGPITriggerStart.SelectedIndex < 0 && cmbGPITriggerStop.SelectedIndex < 0)
+                // The message is shown when any of the three lists is empty, so no SelectedIndex
+                // of -1 is sent.
+                if (cmbGPITriggerPort.SelectedIndex < 0 || cmbGPITriggerStart.SelectedIndex < 0 || cmbGPITriggerStop.SelectedIndex < 0)
                 {
                     ShowParamsNullErrorMessage();
                     return;
@@ -217,19 +217,19 @@ namespace AsReaderP52N_Demo
                 easInfo.EASMatchedAction = new EasAction
                 {
                     KeepTime = ushort.Parse(txtEASMKeepTimes.Text),
-                    GPO1 = ckMGPO1.Checked ? cmbMGPO1.SelectedIndex.ToString() : null,
-                    GPO2 = ckMGPO2.Checked ? cmbMGPO2.SelectedIndex.ToString() : null,
-                    GPO3 = ckMGPO3.Checked ? cmbMGPO3.SelectedIndex.ToString() : null,
-                    GPO4 = ckMGPO4.Checked ? cmbMGPO4.SelectedIndex.ToString() : null
+                    GPO1 = ckMGPO1.Checked && cmbMGPO1.SelectedIndex >= 0 ? cmbMGPO1.SelectedIndex.ToString() : null,
+                    GPO2 = ckMGPO2.Checked && cmbMGPO2.SelectedIndex >= 0 ? cmbMGPO2.SelectedIndex.ToString() : null,
+                    GPO3 = ckMGPO3.Checked && cmbMGPO3.SelectedIndex >= 0 ? cmbMGPO3.SelectedIndex.ToString() : null,
+                    GPO4 = ckMGPO4.Checked && cmbMGPO4.SelectedIndex >= 0 ? cmbMGPO4.SelectedIndex.ToString() : null
                 };
 
                 easInfo.EASUnMatchedAction = new EasAction
                 {
                     KeepTime = ushort.Parse(txtEASUnMKeepTimes.Text),
-                    GPO1 = ckUnMGPO1.Checked ? cmbUnMGPO1.SelectedIndex.ToString() : null,
-                    GPO2 = ckUnMGPO2.Checked ? cmbUnMGPO2.SelectedIndex.ToString() : null,
-                    GPO3 = ckUnMGPO3.Checked ? cmbUnMGPO3.SelectedIndex.ToString() : null,
-                    GPO4 = ckUnMGPO4.Checked ? cmbUnMGPO4.SelectedIndex.ToString() : null
+                    GPO1 = ckUnMGPO1.Checked && cmbUnMGPO1.SelectedIndex >= 0 ? cmbUnMGPO1.SelectedIndex.ToString() : null,
+                    GPO2 = ckUnMGPO2.Checked && cmbUnMGPO2.SelectedIndex >= 0 ? cmbUnMGPO2.SelectedIndex.ToString() : null,
+                    GPO3 = ckUnMGPO3.Checked && cmbUnMGPO3.SelectedIndex >= 0 ? cmbUnMGPO3.SelectedIndex.ToString() : null,
+                    GPO4 = ckUnMGPO4.Checked && cmbUnMGPO4.SelectedIndex >= 0 ? cmbUnMGPO4.SelectedIndex.ToString() : null
                 };
 
                 Device.SetEas(easInfo);
@@ -363,10 +363,17 @@ namespace AsReaderP52N_Demo
 
         private void btnSetAutoFree_Click(object sender, EventArgs e)
         {
+            ushort freeTime;
+            if (!ushort.TryParse(txtAutoFreeTime.Text, out freeTime))
+            {
+                ShowMessage("Free Time is invalid. Please try again.");
+                return;
+            }
+
             var autoFree = new AutoFree
             {
                 OpenClose = (byte) cmbAutoFree.SelectedIndex,
-                FreeTime = ushort.Parse(txtAutoFreeTime.Text)
+                FreeTime = freeTime
             };
             Device.SetAutoFree(autoFree);
         }
@@ -672,7 +679,7 @@ namespace AsReaderP52N_Demo
                 // The count is captured once so the rate and the new baseline come from the same
                 // value, even if more tags arrive while this runs.
                 var new_count = singluationCount;
-                lblSingulationRate.Text = (singluationCount - currentTagCount).ToString();
+                lblSingulationRate.Text = (new_count - currentTagCount).ToString();
                 currentTagCount = new_count;
                 // InventoryTimerStopped is null when no timed inventory is running, so a null
                 // value keeps this one-second timer going until the user stops it.
@@ -765,7 +772,7 @@ namespace AsReaderP52N_Demo
             if (cbIvtTimer.Checked && InventoryTimer != null)
             {
                 // int.Parse throws on text that is not a number. The start click has already
-                // checked that the text is a non-zero integer.
+                // checked that the text is a positive integer.
                 InventoryTimer.Interval = int.Parse(txtIvtTimems.Text);
                 InventoryTimer.Start();
                 InventoryTimerStopped = false;
@@ -820,9 +827,9 @@ namespace AsReaderP52N_Demo
                 if (cbIvtTimer.Checked)
                 {
                     int timerInt = -1;
-                    // A timed run needs a non-zero interval in milliseconds. Empty, non-numeric or
-                    // zero input aborts the start before anything is sent to the device.
-                    if (txtIvtTimems.Text == "" || !int.TryParse(txtIvtTimems.Text, out timerInt) || timerInt == 0)
+                    // A timed run needs a positive interval in milliseconds. Empty, non-numeric,
+                    // zero or negative input aborts the start before anything is sent to the device.
+                    if (txtIvtTimems.Text == "" || !int.TryParse(txtIvtTimems.Text, out timerInt) || timerInt <= 0)
                     {
                         MessageBox.Show("Please input inventory timer.", "Warning");
                         return;
@@ -930,15 +937,15 @@ namespace AsReaderP52N_Demo
                 parameters.SingleOrRepeat = InventoryMode.Repeat;
             }
 
-            // Matching is only applied when both match data and start address are filled in.
-            // Otherwise the inventory runs unfiltered even if the match box is checked.
-            if (cbReadMatch.Checked && txtReadMatchData.Text.Trim() != "" && txtReadMatchStartAddress.Text.Trim() != "")
+            // Matching is only applied when match data is filled in and the start address is a
+            // number from 0 to 65535. Otherwise the inventory runs unfiltered even if the match box
+            // is checked.
+            ushort matchStartAddress;
+            if (cbReadMatch.Checked && txtReadMatchData.Text.Trim() != "" && ushort.TryParse(txtReadMatchStartAddress.Text.Trim(), out matchStartAddress))
             {
                 parameters.MatchArea = rbEPCr.Checked ? MatchArea.EPC : rbTIDr.Checked ? MatchArea.TID : MatchArea.User;
                 parameters.MatchData = txtReadMatchData.Text.Trim();
-                // ushort.Parse throws on non-numeric or out-of-range text. Nothing in this method
-                // catches it.
-                parameters.MatchStartAddress = ushort.Parse(txtReadMatchStartAddress.Text.Trim());
+                parameters.MatchStartAddress = matchStartAddress;
             }
             else
                 parameters.MatchArea = MatchArea.None;

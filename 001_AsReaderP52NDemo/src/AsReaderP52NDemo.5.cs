@@ -223,9 +223,8 @@ namespace AsReaderP52N_Demo
                 if (this.dgvTags.SelectedRows.Count > 0)
                 {
                     this.txtKillMatchData.Text = this.dgvTags.SelectedRows[0].Cells[(this.rbKillMatchEPC.Checked ? 4 : (this.rbKillMatchTID.Checked ? 8 : 9))].Value.ToString();
-                    // Always resets to word 2, even when TID or User matching is selected; the
-                    // area radio buttons set 0 for those areas once they change.
-                    this.txtKillStartAddress.Text = "2";
+                    // EPC matching starts at word 2, and TID and User matching start at word 0.
+                    this.txtKillStartAddress.Text = (this.rbKillMatchEPC.Checked ? "2" : "0");
                 }
             }
         }
@@ -351,7 +350,10 @@ namespace AsReaderP52N_Demo
             frmUpgrade.closeUpdateWindowWithNothing = CloseUpdateWindowWithNothing;
             // Centres the dialog over this form.
             frmUpgrade.Location = new System.Drawing.Point(this.Location.X + (this.Width- frmUpgrade.Width) / 2, this.Location.Y + (this.Height- frmUpgrade.Height) / 2);
-            frmUpgrade.ShowDialog();
+            // A closed modal window is only hidden, so it is disposed once ShowDialog returns, even
+            // after CloseUpgradeWindow has cleared the field.
+            using (frmUpgrade)
+                frmUpgrade.ShowDialog();
         }
 
         private void btnUpgradeBaseband_Click(object sender, EventArgs e)
@@ -366,7 +368,8 @@ namespace AsReaderP52N_Demo
                 if (byte.TryParse(txtBaudRate485Address.Text, out rs485Address))
                     frmUpgrade.rs485Address = rs485Address;
             frmUpgrade.Location = new System.Drawing.Point(this.Location.X + (this.Width - frmUpgrade.Width) / 2, this.Location.Y + (this.Height - frmUpgrade.Height) / 2);
-            frmUpgrade.ShowDialog();
+            using (frmUpgrade)
+                frmUpgrade.ShowDialog();
         }
 
         private void rbIvtGB_CheckedChanged(object sender, EventArgs e)
