@@ -100,6 +100,7 @@ public class DeviceTests : IClassFixture<ConnectedReader>
         host.WaitForLog("GPO:Setting succeed.(0)");
         stub.Input("gpi 2 1");
         stub.Input("gpi 4 1");
+        stub.WaitFor("GPI 4 set to 1.");
         host.Click("button24");
         host.WaitUntil(() => host.Field("lblGPI2").Text == "high" && host.Field("lblGPI4").Text == "high" && host.Field("lblGPI1").Text == "low", "GPI levels are shown");
         host.Select("cmbGPITriggerPort", 0);
