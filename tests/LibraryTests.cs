@@ -102,6 +102,44 @@ public class ReceiveTests : IDisposable
     }
 
     [Fact]
+    public void TriggerEventCarriesTheGpoLevel()
+    {
+        var levels = new List<Types.GPOStatus>();
+        callbacks.whenReceivedTriggerStart = (port, level) => { lock (levels) levels.Add(level); };
+        byte[] start = Reply("00011100", "0001");
+        Write(start, 0, start.Length);
+        WaitFor(() => levels.Count, 1);
+        Assert.Equal(Types.GPOStatus.High_level, Assert.Single(levels));
+    }
+
+    [Fact]
+    public void AReaderThatDropsTheLinkIsReportedOnTheNextSend()
+    {
+        int drops = 0;
+        callbacks.whenDisconnect = () => Interlocked.Increment(ref drops);
+        readerSide.Close();
+        Thread.Sleep(300);
+        reader.GetBaseVersion();
+        Thread.Sleep(300);
+        reader.GetBaseVersion();
+        WaitFor(() => drops, 1);
+        Assert.True(drops >= 1);
+    }
+
+    [Fact]
+    public void StoppingTheServerClosesTheReadersLinkAndSendsNoMore()
+    {
+        Thread.Sleep(300);
+        Assert.Equal(0u, reader.GetBaseVersion());
+        reader.Disconnect();
+        readerSide.ReceiveTimeout = 3000;
+        var buffer = new byte[64];
+        NetworkStream stream = readerSide.GetStream();
+        while (stream.Read(buffer, 0, buffer.Length) > 0) { }
+        Assert.NotEqual(0u, reader.GetBaseVersion());
+    }
+
+    [Fact]
     public void FrameWithBadCrcIsReported()
     {
         int errors = 0;

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
@@ -20,9 +21,13 @@ public class LinkTests
     [Fact]
     public void TcpClientConnectsReadsTheReaderAndDisconnects()
     {
+        // A local service on the reader's port number, at another address, does not stand in the way.
+        var local = new TcpListener(IPAddress.Loopback, 8170);
+        local.Start();
         using (new Stub("--port 8170"))
         {
-            host.ConnectTcp(8170);
+            try { host.ConnectTcp(8170); }
+            finally { local.Stop(); }
             Assert.Equal("2.1.5", host.Text("lblBaseBandVer"));
             Assert.True(host.On(() => host.Field("tabSettings").Enabled));
             host.Disconnect();

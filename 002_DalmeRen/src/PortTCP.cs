@@ -32,15 +32,15 @@ namespace DalmeRen
         #endregion
         #region PortInUse
         /// <summary>
-        /// True when any local TCP listener uses the same port number, even though that port is the
-        /// remote reader's.
+        /// True when a local TCP listener holds the reader's own address and port. A listener on
+        /// the same port number at another address is unrelated to the remote reader.
         /// </summary>
         private bool PortInUse(int port)
 		{
 			bool inUse = false;
 			foreach (System.Net.IPEndPoint endPoint in System.Net.NetworkInformation.IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpListeners())
 			{
-				if (endPoint.Port == port)
+				if (endPoint.Port == port && endPoint.Address.ToString() == IpAddress)
 				{
 					inUse = true;
 					break;
@@ -128,7 +128,7 @@ namespace DalmeRen
         {
             try
             {
-                Ping ipObject = new Ping();
+                using Ping ipObject = new Ping();
                 PingReply pingReply = ipObject.Send(IpAddress);
                 if (pingReply.Status == IPStatus.Success)
                 {
@@ -152,9 +152,10 @@ namespace DalmeRen
         {
             try
             {
-                // Throws NullReferenceException after a disconnect or a failed connect, which
-                // makes this return 1.
-                if (Tcp_Client.Connected)
+                // Throws NullReferenceException after a disconnect, which makes this return 1. The
+                // link is closed whenever the client still holds its socket, also after the reader
+                // dropped it.
+                if (Tcp_Client.Client != null)
                 {
                     Tcp_NetworkStream.Close();
                     Tcp_Client.Close();

@@ -10,7 +10,8 @@ namespace DalmeRen
 {
     /// <summary>
     /// TCP server that the reader connects to. Any number of clients can be accepted, but Send
-    /// writes only to the newest one.
+    /// writes only to the newest one. A client is closed and dropped from the lists when its link
+    /// ends, and all of them when the server stops.
     /// </summary>
     class PortTCPS : PortHandler
     {
@@ -107,6 +108,7 @@ namespace DalmeRen
 
                     try
                     {
+                        socketWatch?.Close();
                         if (Tcp_NetworkStream != null) Tcp_NetworkStream.Close();
                         if (Tcp_Client != null) Tcp_Client.Close();
                     }
@@ -122,12 +124,16 @@ namespace DalmeRen
 
         public bool Tcp_Searching()
         {
-            Ping pingSender = new Ping();
-            PingReply reply = pingSender.Send(IpAddress);
-            if (reply.Status == IPStatus.Success)
+            try
             {
-                return true;
+                using Ping pingSender = new Ping();
+                PingReply reply = pingSender.Send(IpAddress);
+                if (reply.Status == IPStatus.Success)
+                {
+                    return true;
+                }
             }
+            catch (Exception x) { Console.WriteLine("Tcp_Searching: " + x.Message); }
             return false;
         }
         /// <summary>
@@ -139,9 +145,14 @@ namespace DalmeRen
             try
             {
                 // Closing the listening socket makes a blocked Accept throw, and that ends Listen.
-                // Receive threads see IsStart only after their next Receive returns.
+                // Closing the clients makes their blocked Receive throw, which ends their threads.
                 socketWatch?.Close();
                 IsStart = false;
+                lock (Tcp_LockObject)
+                {
+                    foreach (Socket client in ClientSockets) client.Close();
+                    socketSend = null;
+                }
                 return (int)Types.ConnectState.Success;
             }
             catch (Exception x) { Console.WriteLine("TCP Server Disconnect:" + x.Message); }
@@ -161,10 +172,10 @@ namespace DalmeRen
                 socketSend.Send(commandBuffer);
                 System.Console.WriteLine(System.DateTime.Now.ToString("HH:mm:ss.fff") +" Send: " + BitConverter.ToString(commandBuffer).Replace("-", ""));
             }
-            catch (System.IO.IOException ioex)
+            catch (SocketException sockEx)
             {
-                System.Console.WriteLine("Send IOException error:" + ioex.Message);
-                // Only I/O and disposed-socket errors report a lost connection; any other error
+                System.Console.WriteLine("Send SocketException error:" + sockEx.Message);
+                // Only socket and disposed-socket errors report a lost connection; any other error
                 // just returns Failed.
                 whenConnectError?.Invoke();
                 return (int)Types.ConnectState.Failed;
@@ -198,8 +209,11 @@ namespace DalmeRen
                     // Each accepted client replaces socketSend, so earlier clients can still send
                     // data but no longer receive commands.
                     socketSend = s.Accept();
-                    ClientSockets.Add(socketSend);
-                    ClientIPPorts.Add(socketSend.RemoteEndPoint.ToString());
+                    lock (Tcp_LockObject)
+                    {
+                        ClientSockets.Add(socketSend);
+                        ClientIPPorts.Add(socketSend.RemoteEndPoint.ToString());
+                    }
                     Thread Received_Thread = new Thread(Received) { IsBackground = true }; //接收客户端消息线程
                     Received_Thread.Start((object)socketSend);
                 }
@@ -240,6 +254,21 @@ namespace DalmeRen
                 }
             }
             catch (Exception x) { Console.WriteLine("TCP Connect: " + x.Message); }
+            finally
+            {
+                // The client's link has ended: its socket is closed and dropped from the lists.
+                Socket s = (Socket)o;
+                lock (Tcp_LockObject)
+                {
+                    int index = ClientSockets.IndexOf(s);
+                    if (index >= 0)
+                    {
+                        ClientSockets.RemoveAt(index);
+                        ClientIPPorts.RemoveAt(index);
+                    }
+                }
+                s.Close();
+            }
         }
     }
 }

@@ -97,10 +97,10 @@ namespace DalmeRen
                         DeviceInformation deviceInformation = new DeviceInformation();
                         for (int i = 0; i < sArray.Length; i++)
                         {
-                            // Each field is split on every ':', so a value containing ':' keeps
-                            // only the part before its second colon. A field with no ':' throws at
+                            // Each field is split at its first ':' only, so a value containing ':',
+                            // such as a MAC address, is kept whole. A field with no ':' throws at
                             // sValues[1], is caught below, and the whole packet is dropped.
-                            string[] sValues = sArray[i].Split(':');
+                            string[] sValues = sArray[i].Split(new[] { ':' }, 2);
 
                             switch (sValues[0])
                             {

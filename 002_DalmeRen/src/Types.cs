@@ -115,7 +115,7 @@ namespace DalmeRen
         public enum GPOStatus
         {
             Low_level = 0,
-            High_level = 0
+            High_level = 1
         }
 
         public enum GetParamCount

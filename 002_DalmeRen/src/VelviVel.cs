@@ -71,9 +71,8 @@ namespace DalmeRen
                 // DIGCF_PRESENT | DIGCF_ALLCLASSES
                 IntPtr hDevInfo = SetupDiGetClassDevs(ref ggguid, enumerator, IntPtr.Zero, 6u);
                 // On a failed call, SetupDiGetClassDevs returns INVALID_HANDLE_VALUE, which is −1.
-                // ToInt32 throws in a 64-bit process if the handle does not fit in 32 bits, and
-                // that exception is caught below.
-                if (hDevInfo.ToInt32() == -1)
+                // ToInt64 holds a handle of either process bitness.
+                if (hDevInfo.ToInt64() == -1)
                 {
                     throw (new Exception("没有该类设备"));
                 }
@@ -82,10 +81,10 @@ namespace DalmeRen
                 SP_DEVINFO_DATA dev_info_data = new SP_DEVINFO_DATA();
                 // cbSize must equal the native SP_DEVINFO_DATA size for the process bitness, or
                 // SetupDiEnumDeviceInfo fails and the list comes back empty.
-                dev_info_data.cbSize = 28;
+                dev_info_data.cbSize = System.Runtime.InteropServices.Marshal.SizeOf(typeof(SP_DEVINFO_DATA));
                 dev_info_data.devInst = 0;
                 dev_info_data.classGuid = Guid.Empty;
-                dev_info_data.reserved = 0;
+                dev_info_data.reserved = IntPtr.Zero;
 
                 uint i;
                 StringBuilder szBuffer = new StringBuilder(1000);
@@ -511,12 +510,12 @@ namespace DalmeRen
         /// <param name="address"></param>
         public uint SetRs485(Baudrate baudrate, int address)
         {
-            // The new address is stored before sending, so this frame and every later one is
-            // addressed with it.
-            Rs485Address = address;
             string useEcho = "01";
             string data = address.ToString("X2") + useEcho + ((byte)baudrate).ToString("X2");
             sendFrame = Tools.BuildSendDataFrame("00010115", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+            // This frame goes to the reader's current address; the new one is stored after it is
+            // built, so every later frame is addressed with it.
+            Rs485Address = address;
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "SET_RS485");
         }
         #endregion
