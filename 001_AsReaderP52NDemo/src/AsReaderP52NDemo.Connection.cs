@@ -18,7 +18,7 @@ namespace AsReaderP52N_Demo
     private void AsReaderP52N_Demo_Load(object sender, EventArgs e)
     {
       this.cmbTCPIPAddr.Text = "192.168.10.128";
-      this.TcpServerIP.Text = GetLoaclIP();
+      this.TcpServerIP.Text = GetLocalIP();
       this.initForms();
       this.InitTimer();
       this.EnableControls();
@@ -121,15 +121,15 @@ namespace AsReaderP52N_Demo
         }
       };
       BindingSource bindingSource = new BindingSource();
-      bindingSource.DataSource = (object) dictionary;
-      this.cmbFreqPoint.DataSource = (object) bindingSource;
+      bindingSource.DataSource = dictionary;
+      this.cmbFreqPoint.DataSource = bindingSource;
       this.cmbFreqPoint.ValueMember = "Key";
       this.cmbFreqPoint.DisplayMember = "Value";
       // No point is shown until the reader reports its range.
       this.cmbFreqPoint.SelectedIndex = -1;
       // Both combos use one BindingSource, so they share its current position, and a selection in
       // one also moves the other.
-      this.cmbFreqRange.DataSource = (object) bindingSource;
+      this.cmbFreqRange.DataSource = bindingSource;
       this.cmbFreqRange.ValueMember = "Key";
       this.cmbFreqRange.DisplayMember = "Value";
     }
@@ -139,19 +139,19 @@ namespace AsReaderP52N_Demo
       this.Invoke(new Action(() =>
       {
         // Any GPO status other than Low is shown as "high".
-        string str = gpoStatus == GPOStatus.Low_level ? "low" : "high";
+        string level = gpoStatus == GPOStatus.Low_level ? "low" : "high";
         if (connectType == ConnectType.RS232)
-            ShowMessage(string.Format("[{0}:{1}][Gpi {2} start][{3}]", (object) this.cmbPortRs232.SelectedItem, (object) this.cmbConnBaudRate232.Text, (object) Convert.ToByte(gpiTriggerPorts), (object) str));
+            ShowMessage(string.Format("[{0}:{1}][Gpi {2} start][{3}]", this.cmbPortRs232.SelectedItem, this.cmbConnBaudRate232.Text, Convert.ToByte(gpiTriggerPorts), level));
         else if (connectType == ConnectType.TCP)
         {
-                ShowMessage(string.Format("[{0}:{1}][Gpi {2} start][{3}]", (object) this.cmbTCPIPAddr.Text, (object) this.TcpPort.Text, (object) Convert.ToByte(gpiTriggerPorts), (object) str));
+                ShowMessage(string.Format("[{0}:{1}][Gpi {2} start][{3}]", this.cmbTCPIPAddr.Text, this.TcpPort.Text, Convert.ToByte(gpiTriggerPorts), level));
             }
         else
         {
           // Other link types, such as the TCP server, log nothing here.
           if (connectType != ConnectType.RS485)
             return;
-                ShowMessage(string.Format("[{0}:{1}:{2}][Gpi {3} start][{4}]", (object) this.cmbPortRs485.SelectedItem, (object) this.cmbConnBaudRate485.Text, (object) this.txtBaudRate485Address.Text, (object) Convert.ToByte(gpiTriggerPorts), (object) str));
+                ShowMessage(string.Format("[{0}:{1}:{2}][Gpi {3} start][{4}]", this.cmbPortRs485.SelectedItem, this.cmbConnBaudRate485.Text, this.txtBaudRate485Address.Text, Convert.ToByte(gpiTriggerPorts), level));
         }
       }));
     }
@@ -160,18 +160,18 @@ namespace AsReaderP52N_Demo
     {
       this.Invoke(new Action(() =>
       {
-        string str = gpoStatus == GPOStatus.Low_level ? "low" : "high";
+        string level = gpoStatus == GPOStatus.Low_level ? "low" : "high";
         if (connectType == ConnectType.RS232)
-            ShowMessage(string.Format("[{0}:{1}][Gpi {2} over][{3}]", (object) this.cmbPortRs232.SelectedItem, (object) this.cmbConnBaudRate232.Text, (object) Convert.ToByte(gpiTriggerPorts), (object) str));
+            ShowMessage(string.Format("[{0}:{1}][Gpi {2} over][{3}]", this.cmbPortRs232.SelectedItem, this.cmbConnBaudRate232.Text, Convert.ToByte(gpiTriggerPorts), level));
         else if (connectType == ConnectType.TCP)
         {
-                ShowMessage(string.Format("[{0}:{1}][Gpi {2} over][{3}]", (object) this.cmbTCPIPAddr.Text, (object) this.TcpPort.Text, (object) Convert.ToByte(gpiTriggerPorts), (object) str));
+                ShowMessage(string.Format("[{0}:{1}][Gpi {2} over][{3}]", this.cmbTCPIPAddr.Text, this.TcpPort.Text, Convert.ToByte(gpiTriggerPorts), level));
             }
         else
         {
           if (connectType != ConnectType.RS485)
             return;
-                ShowMessage(string.Format("[{0}:{1}:{2}][Gpi {3} over][{4}]", (object) this.cmbPortRs485.SelectedItem, (object) this.cmbConnBaudRate485.Text, (object) this.txtBaudRate485Address.Text, (object) Convert.ToByte(gpiTriggerPorts), (object) str));
+                ShowMessage(string.Format("[{0}:{1}:{2}][Gpi {3} over][{4}]", this.cmbPortRs485.SelectedItem, this.cmbConnBaudRate485.Text, this.txtBaudRate485Address.Text, Convert.ToByte(gpiTriggerPorts), level));
         }
       }));
     }
@@ -218,15 +218,15 @@ namespace AsReaderP52N_Demo
       {
             ShowMessage("The remote connection has been disconnected.");
         if (connectType == ConnectType.RS232)
-          this.btnRS232Disconnect_click((object) null, (EventArgs) null);
+          this.btnRS232Disconnect_click(null, null);
         if (connectType == ConnectType.TCP)
-          this.btnTcpDiscon_Click((object) null, (EventArgs) null);
+          this.btnTcpDiscon_Click(null, null);
         if (connectType == ConnectType.RS485)
-          this.btnRS485Disconnect_Click((object) null, (EventArgs) null);
+          this.btnRS485Disconnect_Click(null, null);
         // The TCP server mode is handled last, through its own disconnect button handler.
         if (connectType != ConnectType.TCPS)
           return;
-          this.btnTCPDiscServer_Click((object) null, (EventArgs) null);
+          this.btnTCPDiscServer_Click(null, null);
       }));
     }
 
@@ -253,15 +253,15 @@ namespace AsReaderP52N_Demo
       this.cmbPortRs232.Items.Clear();
       this.cmbPortRs485.Items.Clear();
 
-      int index1;
+      int index;
       if(portList.Length > 0)
       {
-        for(index1 = 0; index1 < portList.Length; ++index1)
+        for(index = 0; index < portList.Length; ++index)
         {
-          this.cmbPortRs232.Items.Add((object) portList[index1]);
-          this.cmbPortRs485.Items.Add((object) portList[index1]);
+          this.cmbPortRs232.Items.Add(portList[index]);
+          this.cmbPortRs485.Items.Add(portList[index]);
         }
-        if(index1 > 0)
+        if(index > 0)
         {
           // The first detected port is preselected on both serial pages.
           this.cmbPortRs232.SelectedIndex = 0;
@@ -513,7 +513,7 @@ namespace AsReaderP52N_Demo
     {
       this.Invoke(new Action(() =>
       {
-            this.ShowMessage("Received Serial Param:" + (object) serialParam);
+            this.ShowMessage("Received Serial Param:" + serialParam);
         this.cmbRs232Baudrate.SelectedIndex = serialParam;
         // Get-all chain, step one: the serial reply triggers the RS-485 query, then Ethernet, TCP
         // mode, time, MAC and host name. Each reply requests the next, and ReceivedHostName clears
@@ -530,10 +530,10 @@ namespace AsReaderP52N_Demo
       this.Invoke(new Action(() =>
       {
         this.txtRs485Address.Text = rs485Param.Address.ToString();
-        this.cmbRs485Baudrate.SelectedIndex = (int) rs485Param.BaudrateIndex;
+        this.cmbRs485Baudrate.SelectedIndex = rs485Param.BaudrateIndex;
         if (isGetAllTabData)
         {
-          this.btnGetEthernet_Click((object) null, (EventArgs) null);
+          this.btnGetEthernet_Click(null, null);
         }
       }));
     }
@@ -565,7 +565,7 @@ namespace AsReaderP52N_Demo
         this.txtServerPort.Text = tcpMode.ServerPort.ToString();
         if (isGetAllTabData)
         {
-          this.btnGetTime_Click((object) null, (EventArgs) null);
+          this.btnGetTime_Click(null, null);
         }
       }));
     }
@@ -578,7 +578,7 @@ namespace AsReaderP52N_Demo
         this.txtReadTime.Text = readTime;
         if (isGetAllTabData)
         {
-          this.btnGetMAC_Click((object) null, (EventArgs) null);
+          this.btnGetMAC_Click(null, null);
         }
       }));
     }
@@ -591,7 +591,7 @@ namespace AsReaderP52N_Demo
         this.txtEthernetMac.Text = ethernetMac;
         if (isGetAllTabData)
         {
-          this.btnGetHostName_Click((object) null, (EventArgs) null);
+          this.btnGetHostName_Click(null, null);
         }
       }));
     }
@@ -612,7 +612,7 @@ namespace AsReaderP52N_Demo
       this.Invoke(new Action(() =>
       {
             ShowMessage("Received Tcp High Speed:" + tcpHighSpeed.OnOff.ToString());
-        this.cmbTcpHighSpeed.SelectedIndex = (int) tcpHighSpeed.OnOff;
+        this.cmbTcpHighSpeed.SelectedIndex = tcpHighSpeed.OnOff;
       }));
     }
 
@@ -642,10 +642,10 @@ namespace AsReaderP52N_Demo
             ShowMessage("Received GPI Trigger Parameters.");
         // Trigger conditions and on/off values are used directly as combo indexes, so each list's
         // order must match the reader's codes.
-        this.cmbGPITriggerStart.SelectedIndex = (int) gpiTriggerParams.TriggerStartCondition;
+        this.cmbGPITriggerStart.SelectedIndex = gpiTriggerParams.TriggerStartCondition;
         this.txtGPITriggerCmd.Text = gpiTriggerParams.TriggerBindCommand;
         this.txtDelayTime.Text = gpiTriggerParams.DelayTime.ToString();
-        this.cmbGPITriggerStop.SelectedIndex = (int) gpiTriggerParams.TriggerStopCondition;
+        this.cmbGPITriggerStop.SelectedIndex = gpiTriggerParams.TriggerStopCondition;
         this.cbReportOnOff.Checked = gpiTriggerParams.ReportOnOff == 1;
       }));
     }
@@ -655,8 +655,8 @@ namespace AsReaderP52N_Demo
       this.Invoke(new Action(() =>
       {
             ShowMessage("Received EAS.");
-        this.cmbEasOnOff.SelectedIndex = (int) eas.AlarmOnOff;
-        this.cmbMatchArea.SelectedIndex = (int) eas.MatchArea;
+        this.cmbEasOnOff.SelectedIndex = eas.AlarmOnOff;
+        this.cmbMatchArea.SelectedIndex = eas.MatchArea;
         this.txtMatchStart.Text = eas.MatchStart.ToString();
         this.txtMatchData.Text = eas.MatchData;
         this.txtEasMask.Text = eas.Mask;
@@ -677,43 +677,43 @@ namespace AsReaderP52N_Demo
         if (eas.EASMatchedAction.GPO1 != null)
         {
           this.ckMGPO1.Checked = true;
-          this.cmbMGPO1.SelectedIndex = (int) byte.Parse(eas.EASMatchedAction.GPO1);
+          this.cmbMGPO1.SelectedIndex = byte.Parse(eas.EASMatchedAction.GPO1);
         }
         if (eas.EASMatchedAction.GPO2 != null)
         {
           this.ckMGPO2.Checked = true;
-          this.cmbMGPO2.SelectedIndex = (int) byte.Parse(eas.EASMatchedAction.GPO2);
+          this.cmbMGPO2.SelectedIndex = byte.Parse(eas.EASMatchedAction.GPO2);
         }
         if (eas.EASMatchedAction.GPO3 != null)
         {
           this.ckMGPO3.Checked = true;
-          this.cmbMGPO3.SelectedIndex = (int) byte.Parse(eas.EASMatchedAction.GPO3);
+          this.cmbMGPO3.SelectedIndex = byte.Parse(eas.EASMatchedAction.GPO3);
         }
         if (eas.EASMatchedAction.GPO4 != null)
         {
           this.ckMGPO4.Checked = true;
-          this.cmbMGPO4.SelectedIndex = (int) byte.Parse(eas.EASMatchedAction.GPO4);
+          this.cmbMGPO4.SelectedIndex = byte.Parse(eas.EASMatchedAction.GPO4);
         }
         if (eas.EASUnMatchedAction.GPO1 != null)
         {
           this.ckUnMGPO1.Checked = true;
-          this.cmbUnMGPO1.SelectedIndex = (int) byte.Parse(eas.EASUnMatchedAction.GPO1);
+          this.cmbUnMGPO1.SelectedIndex = byte.Parse(eas.EASUnMatchedAction.GPO1);
         }
         if (eas.EASUnMatchedAction.GPO2 != null)
         {
           this.ckUnMGPO2.Checked = true;
-          this.cmbUnMGPO2.SelectedIndex = (int) byte.Parse(eas.EASUnMatchedAction.GPO2);
+          this.cmbUnMGPO2.SelectedIndex = byte.Parse(eas.EASUnMatchedAction.GPO2);
         }
         if (eas.EASUnMatchedAction.GPO3 != null)
         {
           this.ckUnMGPO3.Checked = true;
-          this.cmbUnMGPO3.SelectedIndex = (int) byte.Parse(eas.EASUnMatchedAction.GPO3);
+          this.cmbUnMGPO3.SelectedIndex = byte.Parse(eas.EASUnMatchedAction.GPO3);
         }
         // Last GPO. When it is unset, the handler simply ends.
         if (eas.EASUnMatchedAction.GPO4 == null)
           return;
         this.ckUnMGPO4.Checked = true;
-        this.cmbUnMGPO4.SelectedIndex = (int) byte.Parse(eas.EASUnMatchedAction.GPO4);
+        this.cmbUnMGPO4.SelectedIndex = byte.Parse(eas.EASUnMatchedAction.GPO4);
       }));
     }
 
@@ -739,7 +739,7 @@ namespace AsReaderP52N_Demo
       {
         Device.GetFreqRange();
       }
-      this.Invoke(new Action(() => this.ShowMessage(setItemName + ":" + errorMsg + "(" + (object) resultCode + ")")));
+      this.Invoke(new Action(() => this.ShowMessage(setItemName + ":" + errorMsg + "(" + resultCode + ")")));
     }
 
     private void ReceivedEPCBaseband(EPCBaseband epcBaseband)
@@ -747,15 +747,15 @@ namespace AsReaderP52N_Demo
       this.Invoke(new Action(() =>
       {
             ShowMessage("Received EPC Baseband.");
-        this.cmbEPCSpeed.SelectedValue = (object) (int) epcBaseband.EPCSpeed;
-        this.cmbSeesion.SelectedIndex = (int) epcBaseband.Session;
-        this.cmbQV.SelectedIndex = (int) epcBaseband.QValue;
-        this.cmbSearchType.SelectedIndex = (int) epcBaseband.SearchType;
+        this.cmbEPCSpeed.SelectedValue = (int) epcBaseband.EPCSpeed;
+        this.cmbSeesion.SelectedIndex = epcBaseband.Session;
+        this.cmbQV.SelectedIndex = epcBaseband.QValue;
+        this.cmbSearchType.SelectedIndex = epcBaseband.SearchType;
         // Get-all chain for RF settings: baseband, then antenna power, frequency range, auto free,
         // filter, residence time and frequency. ReceivedFrequency clears the flag.
         if (isGetAllTabData)
         {
-          this.btnGetAntPower_Click((object) null, (EventArgs) null);
+          this.btnGetAntPower_Click(null, null);
         }
       }));
     }
@@ -768,42 +768,42 @@ namespace AsReaderP52N_Demo
         // A null power leaves the antenna combo with no selection (-1), so a missing antenna does
         // not keep a stale value.
         if (antPower.Ant1 != null)
-          this.cmbAnt1.SelectedIndex = (int) antPower.Ant1.Value;
+          this.cmbAnt1.SelectedIndex = antPower.Ant1.Value;
         else
           this.cmbAnt1.SelectedIndex = -1;
 
         if (antPower.Ant2 != null)
-          this.cmbAnt2.SelectedIndex = (int)antPower.Ant2.Value;
+          this.cmbAnt2.SelectedIndex = antPower.Ant2.Value;
         else
           this.cmbAnt2.SelectedIndex = -1;
 
         if (antPower.Ant3 != null)
-          this.cmbAnt3.SelectedIndex = (int)antPower.Ant3.Value;
+          this.cmbAnt3.SelectedIndex = antPower.Ant3.Value;
         else
           this.cmbAnt3.SelectedIndex = -1;
 
         if (antPower.Ant4 != null)
-          this.cmbAnt4.SelectedIndex = (int)antPower.Ant4.Value;
+          this.cmbAnt4.SelectedIndex = antPower.Ant4.Value;
         else
           this.cmbAnt4.SelectedIndex = -1;
 
         if (antPower.Ant5 != null)
-          this.cmbAnt5.SelectedIndex = (int) antPower.Ant5.Value;
+          this.cmbAnt5.SelectedIndex = antPower.Ant5.Value;
         else
           this.cmbAnt5.SelectedIndex = -1;
 
         if (antPower.Ant6 != null)
-          this.cmbAnt6.SelectedIndex = (int)antPower.Ant6.Value;
+          this.cmbAnt6.SelectedIndex = antPower.Ant6.Value;
         else
           this.cmbAnt6.SelectedIndex = -1;
 
         if (antPower.Ant7 != null)
-          this.cmbAnt7.SelectedIndex = (int) antPower.Ant7.Value;
+          this.cmbAnt7.SelectedIndex = antPower.Ant7.Value;
         else
           this.cmbAnt7.SelectedIndex = -1;
 
         if (antPower.Ant8 != null)
-          this.cmbAnt8.SelectedIndex = (int)antPower.Ant8.Value;
+          this.cmbAnt8.SelectedIndex = antPower.Ant8.Value;
         else
           this.cmbAnt8.SelectedIndex = -1;
 
@@ -821,8 +821,8 @@ namespace AsReaderP52N_Demo
             ShowMessage("Received Frequency Range.");
         // Both combos are set by range code, not by index. The code is kept for later frequency
         // requests.
-        this.cmbFreqRange.SelectedValue = (object)freqRange;
-        this.cmbFreqPoint.SelectedValue = (object)freqRange;
+        this.cmbFreqRange.SelectedValue = freqRange;
+        this.cmbFreqPoint.SelectedValue = freqRange;
         currentFrequencyRangeIndex = freqRange;
         if (isGetAllTabData)
         {
@@ -832,7 +832,7 @@ namespace AsReaderP52N_Demo
         // is known. The flag is cleared so this happens only once.
         if (IsSetFreqPoint)
         {
-          this.btnGetFrequency_Click((object) null, (EventArgs) null);
+          this.btnGetFrequency_Click(null, null);
           this.IsSetFreqPoint = false;
         }
       }));
@@ -843,11 +843,11 @@ namespace AsReaderP52N_Demo
       this.Invoke(new Action(() =>
       {
             ShowMessage("Received Auto Free.");
-        this.cmbAutoFree.SelectedIndex = (int) autoFree.OpenClose;
+        this.cmbAutoFree.SelectedIndex = autoFree.OpenClose;
         this.txtAutoFreeTime.Text = autoFree.FreeTime.ToString();
         if (isGetAllTabData)
         {
-          this.btnGetFilter_Click((object) null, (EventArgs) null);
+          this.btnGetFilter_Click(null, null);
         }
       }));
     }
@@ -862,7 +862,7 @@ namespace AsReaderP52N_Demo
         this.txtRSSIMax.Text = filter.RssiMax.Replace("-", "");
         if (isGetAllTabData)
         {
-          this.btnGetResidenceTime_Click((object) null, (EventArgs) null);
+          this.btnGetResidenceTime_Click(null, null);
         }
       }));
     }
@@ -876,7 +876,7 @@ namespace AsReaderP52N_Demo
         this.txtFreqPoint.Text = residenceTime.FreqPoint.ToString();
         if (isGetAllTabData)
         {
-          this.btnGetFrequency_Click((object) null, (EventArgs) null);
+          this.btnGetFrequency_Click(null, null);
         }
       }));
     }
@@ -886,8 +886,8 @@ namespace AsReaderP52N_Demo
       this.Invoke(new Action(() =>
       {
             ShowMessage("Received Frequency.");
-        this.txtPointList.Tag = (object) frequency.PointIndexList;
-        this.cmbFreqAutoFixed.SelectedIndex = (int) frequency.FreqAutoFixed;
+        this.txtPointList.Tag = frequency.PointIndexList;
+        this.cmbFreqAutoFixed.SelectedIndex = frequency.FreqAutoFixed;
         // Keeps the point combo aligned with the range combo, since both list the same entries.
         this.cmbFreqPoint.SelectedIndex = this.cmbFreqRange.SelectedIndex;
         this.SetPointList(frequency.PointIndexList);

@@ -266,8 +266,7 @@ namespace AsReaderP52N_Demo
 
         private uint GetBaseVersion()
         {
-            var result = Device.GetBaseVersion();
-            return result;
+            return Device.GetBaseVersion();
         }
 
         #endregion
@@ -571,9 +570,9 @@ namespace AsReaderP52N_Demo
 
         private void cmbFreqPoint_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var listFrequenceies = new ArrayList();
-            Device.GetFreqListByFreqPoint(((ComboBox)sender).SelectedValue, ref listFrequenceies);
-            lbFrequencies.DataSource = listFrequenceies;
+            var frequencyList = new ArrayList();
+            Device.GetFreqListByFreqPoint(((ComboBox)sender).SelectedValue, ref frequencyList);
+            lbFrequencies.DataSource = frequencyList;
 
             // A non-null Tag marks the point list as already set up. Only then does picking a
             // different range clear the old points.
@@ -666,7 +665,7 @@ namespace AsReaderP52N_Demo
         /// <summary>
         /// Runs on a System.Timers thread, so all label and counter work is marshalled to the UI
         /// thread through Invoke. Each tick is one second, so the count difference is a per-second
-        /// rate: if singluationCount went from 340 to 415 since the last tick, the rate label shows
+        /// rate: if singulationCount went from 340 to 415 since the last tick, the rate label shows
         /// 75.
         /// </summary>
         private void CountTag(object sender, ElapsedEventArgs e)
@@ -678,9 +677,9 @@ namespace AsReaderP52N_Demo
                 lblTotalDuration.Text = total_time.ToString();
                 // The count is captured once so the rate and the new baseline come from the same
                 // value, even if more tags arrive while this runs.
-                var new_count = singluationCount;
-                lblSingulationRate.Text = (new_count - currentTagCount).ToString();
-                currentTagCount = new_count;
+                var newCount = singulationCount;
+                lblSingulationRate.Text = (newCount - currentTagCount).ToString();
+                currentTagCount = newCount;
                 // InventoryTimerStopped is null when no timed inventory is running, so a null
                 // value keeps this one-second timer going until the user stops it.
                 if (InventoryTimerStopped != null && InventoryTimerStopped.Value)

@@ -483,7 +483,7 @@ namespace AsReaderP52N_Demo
         /// Returns the first IPv4 address of the host name; when no IPv4 address exists, ipAddr is
         /// null and ToString throws.
         /// </summary>
-        public string GetLoaclIP()
+        public string GetLocalIP()
         {
             string localIP = string.Empty;
             //获取本地的IP地址

@@ -31,40 +31,40 @@ namespace AsReaderP52N_Demo
                 }
                 else
                 {
-                    int num = 0;
-                    ++singluationCount;
+                    int rowIndex = 0;
+                    ++singulationCount;
                     // The table maps a tag code to its grid row index. A repeat read updates that
                     // row and adds one to its count, so each tag keeps a single row.
                     if (GBTagHashTable.ContainsKey(tag.TagCode))
                     {
-                        num = int.Parse(GBTagHashTable[tag.TagCode].ToString());
-                        dgvTags.Rows[num].Cells[6].Value = tag.TagCode;
-                        dgvTags.Rows[num].Cells[7].Value = tag.TagLength.ToString();
-                        dgvTags.Rows[num].Cells[8].Value = tag.TID;
-                        dgvTags.Rows[num].Cells[9].Value = tag.UserData;
-                        dgvTags.Rows[num].Cells[12].Value = tag.AntID;
-                        dgvTags.Rows[num].Cells[15].Value = tag.Rssi.ToString();
+                        rowIndex = int.Parse(GBTagHashTable[tag.TagCode].ToString());
+                        dgvTags.Rows[rowIndex].Cells[6].Value = tag.TagCode;
+                        dgvTags.Rows[rowIndex].Cells[7].Value = tag.TagLength.ToString();
+                        dgvTags.Rows[rowIndex].Cells[8].Value = tag.TID;
+                        dgvTags.Rows[rowIndex].Cells[9].Value = tag.UserData;
+                        dgvTags.Rows[rowIndex].Cells[12].Value = tag.AntID;
+                        dgvTags.Rows[rowIndex].Cells[15].Value = tag.Rssi.ToString();
                         // Column 16 holds the read count. It is parsed back from the cell, so it
                         // must always hold an integer (it starts at 1 when the row is added).
-                        dgvTags.Rows[num].Cells[16].Value = (int.Parse(dgvTags.Rows[num].Cells[16].Value.ToString()) + 1);
+                        dgvTags.Rows[rowIndex].Cells[16].Value = (int.Parse(dgvTags.Rows[rowIndex].Cells[16].Value.ToString()) + 1);
                     }
                     else
                     {
                         inventoryStatus = InventoryStatus.Started;
                         // Rows are only appended, and the table is cleared together with the grid
                         // in ClearTableData, so stored indexes stay valid.
-                        num = dgvTags.Rows.Add();
-                        GBTagHashTable.Add(tag.TagCode, num);
+                        rowIndex = dgvTags.Rows.Add();
+                        GBTagHashTable.Add(tag.TagCode, rowIndex);
                         // Column 0 is a 1-based sequence number. Row index 0 shows "1".
-                        dgvTags.Rows[num].Cells[0].Value = (num + 1).ToString();
-                        dgvTags.Rows[num].Cells[1].Value = ivtTagType == IvtTagType.EPC ? "6C" : "GB";
-                        dgvTags.Rows[num].Cells[6].Value = tag.TagCode;
-                        dgvTags.Rows[num].Cells[7].Value = tag.TagLength.ToString();
-                        dgvTags.Rows[num].Cells[8].Value = tag.TID;
-                        dgvTags.Rows[num].Cells[9].Value = tag.UserData;
-                        dgvTags.Rows[num].Cells[12].Value = tag.AntID;
-                        dgvTags.Rows[num].Cells[15].Value = tag.Rssi.ToString();
-                        dgvTags.Rows[num].Cells[16].Value = 1;
+                        dgvTags.Rows[rowIndex].Cells[0].Value = (rowIndex + 1).ToString();
+                        dgvTags.Rows[rowIndex].Cells[1].Value = ivtTagType == IvtTagType.EPC ? "6C" : "GB";
+                        dgvTags.Rows[rowIndex].Cells[6].Value = tag.TagCode;
+                        dgvTags.Rows[rowIndex].Cells[7].Value = tag.TagLength.ToString();
+                        dgvTags.Rows[rowIndex].Cells[8].Value = tag.TID;
+                        dgvTags.Rows[rowIndex].Cells[9].Value = tag.UserData;
+                        dgvTags.Rows[rowIndex].Cells[12].Value = tag.AntID;
+                        dgvTags.Rows[rowIndex].Cells[15].Value = tag.Rssi.ToString();
+                        dgvTags.Rows[rowIndex].Cells[16].Value = 1;
                     }
 
                     // The unique count is the number of grid rows. The singulation label counts
@@ -110,47 +110,47 @@ namespace AsReaderP52N_Demo
                 }
                 else
                 {
-                    int num = 0;
-                    ++singluationCount;
+                    int rowIndex = 0;
+                    ++singulationCount;
                     // A repeat EPC updates its existing row and increments the read count in
                     // column 16.
                     if (TagHashTable.ContainsKey(tag.EPC))
                     {
-                        num = int.Parse(TagHashTable[tag.EPC].ToString());
+                        rowIndex = int.Parse(TagHashTable[tag.EPC].ToString());
 
-                        dgvTags.Rows[num].Cells[5].Value = tag.PC;
+                        dgvTags.Rows[rowIndex].Cells[5].Value = tag.PC;
                         // Null TID or User data is shown as an empty cell, so a repeat read
                         // without those banks clears any earlier value.
-                        dgvTags.Rows[num].Cells[8].Value = tag.TID == null ? "" : tag.TID;
-                        dgvTags.Rows[num].Cells[9].Value = tag.UserData == null ? "" : tag.UserData;
-                        dgvTags.Rows[num].Cells[10].Value = tag.ReservedData;
-                        dgvTags.Rows[num].Cells[11].Value = tag.EPCBank;
-                        dgvTags.Rows[num].Cells[12].Value = tag.AntID;
-                        dgvTags.Rows[num].Cells[13].Value = tag.Phase;
+                        dgvTags.Rows[rowIndex].Cells[8].Value = tag.TID == null ? "" : tag.TID;
+                        dgvTags.Rows[rowIndex].Cells[9].Value = tag.UserData == null ? "" : tag.UserData;
+                        dgvTags.Rows[rowIndex].Cells[10].Value = tag.ReservedData;
+                        dgvTags.Rows[rowIndex].Cells[11].Value = tag.EPCBank;
+                        dgvTags.Rows[rowIndex].Cells[12].Value = tag.AntID;
+                        dgvTags.Rows[rowIndex].Cells[13].Value = tag.Phase;
                         // Channel is divided by 1000 for display. For example, 920125 becomes
                         // "920.125 MHz".
-                        dgvTags.Rows[num].Cells[14].Value = (((float)tag.Channel) / 1000).ToString() + " MHz";
-                        dgvTags.Rows[num].Cells[15].Value = tag.Rssi.ToString();
-                        dgvTags.Rows[num].Cells[16].Value = (int.Parse(dgvTags.Rows[num].Cells[16].Value.ToString()) + 1);
+                        dgvTags.Rows[rowIndex].Cells[14].Value = (((float)tag.Channel) / 1000).ToString() + " MHz";
+                        dgvTags.Rows[rowIndex].Cells[15].Value = tag.Rssi.ToString();
+                        dgvTags.Rows[rowIndex].Cells[16].Value = (int.Parse(dgvTags.Rows[rowIndex].Cells[16].Value.ToString()) + 1);
                     }
                     else
                     {
                         inventoryStatus = InventoryStatus.Started;
-                        num = dgvTags.Rows.Add();
-                        TagHashTable.Add(tag.EPC, num);
-                        dgvTags.Rows[num].Cells[0].Value = (num + 1).ToString();
-                        dgvTags.Rows[num].Cells[1].Value = ivtTagType == IvtTagType.EPC ? "6C" : "GB";
-                        dgvTags.Rows[num].Cells[4].Value = tag.EPC;
-                        dgvTags.Rows[num].Cells[5].Value = tag.PC;
-                        dgvTags.Rows[num].Cells[8].Value = tag.TID == null ? "" : tag.TID;
-                        dgvTags.Rows[num].Cells[9].Value = tag.UserData == null ? "" : tag.UserData;
-                        dgvTags.Rows[num].Cells[10].Value = tag.ReservedData;
-                        dgvTags.Rows[num].Cells[11].Value = tag.EPCBank;
-                        dgvTags.Rows[num].Cells[12].Value = tag.AntID;
-                        dgvTags.Rows[num].Cells[13].Value = tag.Phase;
-                        dgvTags.Rows[num].Cells[14].Value = (((float)tag.Channel) / 1000).ToString() + " MHz";
-                        dgvTags.Rows[num].Cells[15].Value = tag.Rssi.ToString();
-                        dgvTags.Rows[num].Cells[16].Value = 1;
+                        rowIndex = dgvTags.Rows.Add();
+                        TagHashTable.Add(tag.EPC, rowIndex);
+                        dgvTags.Rows[rowIndex].Cells[0].Value = (rowIndex + 1).ToString();
+                        dgvTags.Rows[rowIndex].Cells[1].Value = ivtTagType == IvtTagType.EPC ? "6C" : "GB";
+                        dgvTags.Rows[rowIndex].Cells[4].Value = tag.EPC;
+                        dgvTags.Rows[rowIndex].Cells[5].Value = tag.PC;
+                        dgvTags.Rows[rowIndex].Cells[8].Value = tag.TID == null ? "" : tag.TID;
+                        dgvTags.Rows[rowIndex].Cells[9].Value = tag.UserData == null ? "" : tag.UserData;
+                        dgvTags.Rows[rowIndex].Cells[10].Value = tag.ReservedData;
+                        dgvTags.Rows[rowIndex].Cells[11].Value = tag.EPCBank;
+                        dgvTags.Rows[rowIndex].Cells[12].Value = tag.AntID;
+                        dgvTags.Rows[rowIndex].Cells[13].Value = tag.Phase;
+                        dgvTags.Rows[rowIndex].Cells[14].Value = (((float)tag.Channel) / 1000).ToString() + " MHz";
+                        dgvTags.Rows[rowIndex].Cells[15].Value = tag.Rssi.ToString();
+                        dgvTags.Rows[rowIndex].Cells[16].Value = 1;
                     }
 
                     lblTotalUnique.Text = dgvTags.Rows.Count.ToString();
@@ -174,38 +174,38 @@ namespace AsReaderP52N_Demo
         {
             this.Invoke(new Action(() =>
             {
-                int num = 0;
-                ++singluationCount;
+                int rowIndex = 0;
+                ++singulationCount;
                 if (TagHashTable.ContainsKey(tag.EPC))
                 {
-                    num = int.Parse(TagHashTable[tag.EPC].ToString());
+                    rowIndex = int.Parse(TagHashTable[tag.EPC].ToString());
                     // ReservedData is parsed as a 16-bit hex word into a signed short. "00FF"
                     // gives 255 and "FFFF" gives -1. Null or non-hex text throws inside the
                     // Invoke.
-                    dgvTags.Rows[num].Cells[2].Value = Convert.ToInt16(tag.ReservedData, 16).ToString();
-                    dgvTags.Rows[num].Cells[16].Value = (int.Parse(dgvTags.Rows[num].Cells[16].Value.ToString()) + 1);
+                    dgvTags.Rows[rowIndex].Cells[2].Value = Convert.ToInt16(tag.ReservedData, 16).ToString();
+                    dgvTags.Rows[rowIndex].Cells[16].Value = (int.Parse(dgvTags.Rows[rowIndex].Cells[16].Value.ToString()) + 1);
                 }
                 else
                 {
                     inventoryStatus = InventoryStatus.Started;
-                    num = dgvTags.Rows.Add();
-                    TagHashTable.Add(tag.EPC, num);
-                    dgvTags.Rows[num].Cells[0].Value = (num + 1).ToString();
-                    dgvTags.Rows[num].Cells[1].Value = ivtTagType == IvtTagType.EPC ? "6C" : "GB";
-                    dgvTags.Rows[num].Cells[2].Value = tag.MoistureData.ToString();
+                    rowIndex = dgvTags.Rows.Add();
+                    TagHashTable.Add(tag.EPC, rowIndex);
+                    dgvTags.Rows[rowIndex].Cells[0].Value = (rowIndex + 1).ToString();
+                    dgvTags.Rows[rowIndex].Cells[1].Value = ivtTagType == IvtTagType.EPC ? "6C" : "GB";
+                    dgvTags.Rows[rowIndex].Cells[2].Value = tag.MoistureData.ToString();
                     // A temperature of 0 is shown as an empty cell rather than "0".
-                    dgvTags.Rows[num].Cells[3].Value = tag.TemperatureData == 0 ? "" : tag.TemperatureData.ToString();
-                    dgvTags.Rows[num].Cells[4].Value = tag.EPC;
-                    dgvTags.Rows[num].Cells[5].Value = tag.PC;
-                    dgvTags.Rows[num].Cells[8].Value = tag.TID == null ? "" : tag.TID;
-                    dgvTags.Rows[num].Cells[9].Value = tag.UserData == null ? "" : tag.UserData;
-                    dgvTags.Rows[num].Cells[10].Value = tag.ReservedData == null ? "" : tag.ReservedData;
-                    dgvTags.Rows[num].Cells[11].Value = tag.EPCBank;
-                    dgvTags.Rows[num].Cells[12].Value = tag.AntID;
-                    dgvTags.Rows[num].Cells[13].Value = tag.Phase;
-                    dgvTags.Rows[num].Cells[14].Value = (((float)tag.Channel) / 1000).ToString() + " MHz";
-                    dgvTags.Rows[num].Cells[15].Value = tag.Rssi.ToString();
-                    dgvTags.Rows[num].Cells[16].Value = 1;
+                    dgvTags.Rows[rowIndex].Cells[3].Value = tag.TemperatureData == 0 ? "" : tag.TemperatureData.ToString();
+                    dgvTags.Rows[rowIndex].Cells[4].Value = tag.EPC;
+                    dgvTags.Rows[rowIndex].Cells[5].Value = tag.PC;
+                    dgvTags.Rows[rowIndex].Cells[8].Value = tag.TID == null ? "" : tag.TID;
+                    dgvTags.Rows[rowIndex].Cells[9].Value = tag.UserData == null ? "" : tag.UserData;
+                    dgvTags.Rows[rowIndex].Cells[10].Value = tag.ReservedData == null ? "" : tag.ReservedData;
+                    dgvTags.Rows[rowIndex].Cells[11].Value = tag.EPCBank;
+                    dgvTags.Rows[rowIndex].Cells[12].Value = tag.AntID;
+                    dgvTags.Rows[rowIndex].Cells[13].Value = tag.Phase;
+                    dgvTags.Rows[rowIndex].Cells[14].Value = (((float)tag.Channel) / 1000).ToString() + " MHz";
+                    dgvTags.Rows[rowIndex].Cells[15].Value = tag.Rssi.ToString();
+                    dgvTags.Rows[rowIndex].Cells[16].Value = 1;
                 }
 
                 lblTotalUnique.Text = dgvTags.Rows.Count.ToString();
@@ -223,35 +223,35 @@ namespace AsReaderP52N_Demo
         {
             this.Invoke(new Action(() =>
             {
-                int num = 0;
-                ++singluationCount;
+                int rowIndex = 0;
+                ++singulationCount;
                 if (TagHashTable.ContainsKey(tag.EPC))
                 {
-                    num = int.Parse(TagHashTable[tag.EPC].ToString());
-                    dgvTags.Rows[num].Cells[2].Value = tag.MoistureData == 0 ? "" : tag.MoistureData.ToString();
-                    dgvTags.Rows[num].Cells[3].Value = tag.TemperatureData;
-                    dgvTags.Rows[num].Cells[16].Value = (int.Parse(dgvTags.Rows[num].Cells[16].Value.ToString()) + 1);
+                    rowIndex = int.Parse(TagHashTable[tag.EPC].ToString());
+                    dgvTags.Rows[rowIndex].Cells[2].Value = tag.MoistureData == 0 ? "" : tag.MoistureData.ToString();
+                    dgvTags.Rows[rowIndex].Cells[3].Value = tag.TemperatureData;
+                    dgvTags.Rows[rowIndex].Cells[16].Value = (int.Parse(dgvTags.Rows[rowIndex].Cells[16].Value.ToString()) + 1);
                 }
                 else
                 {
                     inventoryStatus = InventoryStatus.Started;
-                    num = dgvTags.Rows.Add();
-                    TagHashTable.Add(tag.EPC, num);
-                    dgvTags.Rows[num].Cells[0].Value = (num + 1).ToString();
-                    dgvTags.Rows[num].Cells[1].Value = ivtTagType == IvtTagType.EPC ? "6C" : "GB";
-                    dgvTags.Rows[num].Cells[2].Value = tag.MoistureData == 0 ? "" : tag.MoistureData.ToString();
-                    dgvTags.Rows[num].Cells[3].Value = tag.TemperatureData;
-                    dgvTags.Rows[num].Cells[4].Value = tag.EPC;
-                    dgvTags.Rows[num].Cells[5].Value = tag.PC;
-                    dgvTags.Rows[num].Cells[8].Value = tag.TID == null ? "" : tag.TID;
-                    dgvTags.Rows[num].Cells[9].Value = tag.UserData == null ? "" : tag.UserData;
-                    dgvTags.Rows[num].Cells[10].Value = tag.ReservedData == null ? "" : tag.ReservedData;
-                    dgvTags.Rows[num].Cells[11].Value = tag.EPCBank;
-                    dgvTags.Rows[num].Cells[12].Value = tag.AntID;
-                    dgvTags.Rows[num].Cells[13].Value = tag.Phase;
-                    dgvTags.Rows[num].Cells[14].Value = (((float)tag.Channel) / 1000).ToString() + " MHz";
-                    dgvTags.Rows[num].Cells[15].Value = tag.Rssi.ToString();
-                    dgvTags.Rows[num].Cells[16].Value = 1;
+                    rowIndex = dgvTags.Rows.Add();
+                    TagHashTable.Add(tag.EPC, rowIndex);
+                    dgvTags.Rows[rowIndex].Cells[0].Value = (rowIndex + 1).ToString();
+                    dgvTags.Rows[rowIndex].Cells[1].Value = ivtTagType == IvtTagType.EPC ? "6C" : "GB";
+                    dgvTags.Rows[rowIndex].Cells[2].Value = tag.MoistureData == 0 ? "" : tag.MoistureData.ToString();
+                    dgvTags.Rows[rowIndex].Cells[3].Value = tag.TemperatureData;
+                    dgvTags.Rows[rowIndex].Cells[4].Value = tag.EPC;
+                    dgvTags.Rows[rowIndex].Cells[5].Value = tag.PC;
+                    dgvTags.Rows[rowIndex].Cells[8].Value = tag.TID == null ? "" : tag.TID;
+                    dgvTags.Rows[rowIndex].Cells[9].Value = tag.UserData == null ? "" : tag.UserData;
+                    dgvTags.Rows[rowIndex].Cells[10].Value = tag.ReservedData == null ? "" : tag.ReservedData;
+                    dgvTags.Rows[rowIndex].Cells[11].Value = tag.EPCBank;
+                    dgvTags.Rows[rowIndex].Cells[12].Value = tag.AntID;
+                    dgvTags.Rows[rowIndex].Cells[13].Value = tag.Phase;
+                    dgvTags.Rows[rowIndex].Cells[14].Value = (((float)tag.Channel) / 1000).ToString() + " MHz";
+                    dgvTags.Rows[rowIndex].Cells[15].Value = tag.Rssi.ToString();
+                    dgvTags.Rows[rowIndex].Cells[16].Value = 1;
                 }
 
                 lblTotalUnique.Text = dgvTags.Rows.Count.ToString();
@@ -298,17 +298,17 @@ namespace AsReaderP52N_Demo
             }));
         }
 
-        private void ReceivedReaderInfo(DalmeRen.ReaderInformation readerInfomation)
+        private void ReceivedReaderInfo(DalmeRen.ReaderInformation readerInformation)
         {
             this.Invoke(new Action(() =>
             {
                 ShowMessage("Received reader information.");
-                lblSerialNo.Text = readerInfomation.ReaderSerialNo;
-                lblReaderAppVer.Text = readerInfomation.ApplicationVer;
-                lblAppCompilationDate.Text = readerInfomation.AppCompilationTime;
-                lblBasebandCompilationDate.Text = readerInfomation.BasebandCompilationTime;
-                lblSystemDate.Text = readerInfomation.SystemVer;
-                lblReaderPowerOn.Text = readerInfomation.ReaderPowerOnTime;
+                lblSerialNo.Text = readerInformation.ReaderSerialNo;
+                lblReaderAppVer.Text = readerInformation.ApplicationVer;
+                lblAppCompilationDate.Text = readerInformation.AppCompilationTime;
+                lblBasebandCompilationDate.Text = readerInformation.BasebandCompilationTime;
+                lblSystemDate.Text = readerInformation.SystemVer;
+                lblReaderPowerOn.Text = readerInformation.ReaderPowerOnTime;
             }));
         }
 
@@ -338,11 +338,11 @@ namespace AsReaderP52N_Demo
             txtPointList.Text = "";
             if (points == "") return;
             String fs = "";
-            String[] fses = points.Split(',');
+            String[] pointIndexes = points.Split(',');
             int f;
-            for (int i = 0; i < fses.Length; i++)
+            for (int i = 0; i < pointIndexes.Length; i++)
             {
-                f = int.Parse(fses[i]);
+                f = int.Parse(pointIndexes[i]);
                 // An out-of-range index is skipped and the loop continues. With 5 items, "0,9,1"
                 // appends items 0 and 1.
                 if (f >= lbFrequencies.Items.Count)
@@ -550,7 +550,7 @@ namespace AsReaderP52N_Demo
         {
             dgvTags.Rows.Clear();
             Devmes.Text = "";
-            singluationCount = 0;
+            singulationCount = 0;
             lblTotalDuration.Text = "0";
             lblTotalSingulation.Text = "0";
             lblTotalUnique.Text = "0";
@@ -613,23 +613,23 @@ namespace AsReaderP52N_Demo
         private void SetComboxList()
         {
             //Connection Baudrate
-            DataTable binddt = Device.getComboxList(typeof(DalmeRen.Types.Baudrate));
-            cmbConnBaudRate485.DataSource = binddt;
+            DataTable baudrateTable = Device.getComboxList(typeof(DalmeRen.Types.Baudrate));
+            cmbConnBaudRate485.DataSource = baudrateTable;
             cmbConnBaudRate485.DisplayMember = "name";
             cmbConnBaudRate485.ValueMember = "value";
             // Index 2 is the default baud rate entry in every baud combo.
             cmbConnBaudRate485.SelectedIndex = 2;
             // Each combo gets its own copy of the table. Bound to one shared DataSource, WinForms
             // would sync their selections through one binding context.
-            cmbConnBaudRate232.DataSource = binddt.Copy();
+            cmbConnBaudRate232.DataSource = baudrateTable.Copy();
             cmbConnBaudRate232.DisplayMember = "name";
             cmbConnBaudRate232.ValueMember = "value";
             cmbConnBaudRate232.SelectedIndex = 2;
-            cmbRs485Baudrate.DataSource = binddt.Copy();
+            cmbRs485Baudrate.DataSource = baudrateTable.Copy();
             cmbRs485Baudrate.DisplayMember = "name";
             cmbRs485Baudrate.ValueMember = "value";
             cmbRs485Baudrate.SelectedIndex = 2;
-            cmbRs232Baudrate.DataSource = binddt.Copy();
+            cmbRs232Baudrate.DataSource = baudrateTable.Copy();
             cmbRs232Baudrate.DisplayMember = "name";
             cmbRs232Baudrate.ValueMember = "value";
             cmbRs232Baudrate.SelectedIndex = 2;

@@ -18,7 +18,7 @@ namespace AsReaderP52N_Demo
         /// Starts at zero. It counts every tag read, including repeats of the same tag, unlike
         /// currentTagCount.
         /// </summary>
-        int singluationCount = 0;                   //统计标签生成的数量
+        int singulationCount = 0;                   //统计标签生成的数量
 
         /// <summary>
         /// Stays null until a search thread is created, so code that stops or joins the search must
@@ -56,7 +56,7 @@ namespace AsReaderP52N_Demo
         StopInventoryEvtSource stopInventoryEvtSource;                //标识停止盘存的方法
 
         /// <summary>
-        /// This counts distinct tags, as opposed to singluationCount, which counts every read.
+        /// This counts distinct tags, as opposed to singulationCount, which counts every read.
         /// </summary>
         int currentTagCount = 0;                                   //盘存的标签数量
         /// <summary>

@@ -175,9 +175,9 @@ namespace AsReaderP52N_Demo
             {
                 whenReceivedTagReadEnd?.Invoke(readEndReasonCode);
             };
-            asReaderDelegate.whenReceivedBaseStop = (resultCode, reuslt2) =>
+            asReaderDelegate.whenReceivedBaseStop = (resultCode, msg) =>
             {
-                whenReceivedBaseStop?.Invoke(resultCode, reuslt2);
+                whenReceivedBaseStop?.Invoke(resultCode, msg);
             };
             asReaderDelegate.whenReceivedMoistureTag = tag =>
             {
@@ -439,25 +439,21 @@ namespace AsReaderP52N_Demo
         /// </summary>
         public static UInt32 ConnectServerWithRS232(string comPort, int baudrate)
         {
-            uint result = asreader.ConnectServerWithRS232(comPort, baudrate);
-            return result;
+            return asreader.ConnectServerWithRS232(comPort, baudrate);
         }
         public static UInt32 ConnectServerWithRS485(string comPort, int baudrate, int address)
         {
-            uint result = asreader.ConnectServerWithRS485(comPort, baudrate, address);
-            return result;
+            return asreader.ConnectServerWithRS485(comPort, baudrate, address);
         }
 
         public static UInt32 ConnectWithTcp(string tcpIpAddress, int tcpPort)
         {
-            uint result = asreader.ConnectWithTCP(tcpIpAddress, tcpPort);
-            return result;
+            return asreader.ConnectWithTCP(tcpIpAddress, tcpPort);
         }
 
         public static UInt32 CreatTcpServer(string tcpIpAddress, int tcpPort)
         {
-            uint result = asreader.CreatTcpServer(tcpIpAddress, tcpPort);
-            return result;
+            return asreader.CreatTcpServer(tcpIpAddress, tcpPort);
         }
 
         public static UInt32 RestoreFactorySettings()
@@ -638,15 +634,15 @@ namespace AsReaderP52N_Demo
         /// </summary>
         public static DataTable getComboxList(Type type)
         {
-            string einsert = "";
+            string replaceChar = "";
             if (type == typeof(Types.Baudrate)
                 || type == typeof(Types.GPITriggerStartConditions)
                 || type == typeof(Types.FrequencyAutoFixed)
                 || type == typeof(Types.GPITriggerStopConditions))
             {
-                einsert = "_";
+                replaceChar = "_";
             }
-            return MakeList(type, einsert);
+            return MakeList(type, replaceChar);
         }
         /// <summary>
         /// Builds a two-column table (int value, display name) for combo box binding. The (int)
