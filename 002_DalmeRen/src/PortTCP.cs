@@ -52,9 +52,9 @@ namespace DalmeRen
 
         #region Public Methods
         #region SetDelegate
-        public void SetDelegate(AsReaderDelegate.WhenReceivedData recivedData, AsReaderDelegate.WhenDisconnect connectError)
+        public void SetDelegate(AsReaderDelegate.WhenReceivedData receivedData, AsReaderDelegate.WhenDisconnect connectError)
         {
-            whenReceivedData = recivedData;
+            whenReceivedData = receivedData;
             whenConnectError = connectError;
         }
         #endregion
@@ -94,8 +94,8 @@ namespace DalmeRen
                     {
                         // One reader thread per successful connect. The thread is not a background
                         // thread, so it can keep the process alive until the stream fails.
-                        Thread tr = new Thread(Receive);
-                        tr.Start();
+                        Thread receiveThread = new Thread(Receive);
+                        receiveThread.Start();
                         return (uint)TcpConnectResult.OK;
                     }
                 }

@@ -67,11 +67,11 @@ namespace DalmeRen
         /// <summary>
         /// 传入回调函数
         /// </summary>
-        /// <param name="recivedData"></param>
+        /// <param name="receivedData"></param>
         /// <param name="connectError"></param>
-        public void SetDelegate(AsReaderDelegate.WhenReceivedData recivedData, AsReaderDelegate.WhenDisconnect connectError)
+        public void SetDelegate(AsReaderDelegate.WhenReceivedData receivedData, AsReaderDelegate.WhenDisconnect connectError)
         {
-            this.whenReceivedData = recivedData;
+            this.whenReceivedData = receivedData;
             this.whenConnectError = connectError;
         }
         /// <summary>
@@ -98,8 +98,8 @@ namespace DalmeRen
                     // Set before the thread starts, because Listen loops only while IsStart is
                     // true.
                     IsStart = true;
-                    Thread Listen_Thread = new Thread(Listen) { IsBackground = true };
-                    Listen_Thread.Start(socketWatch);
+                    Thread listenThread = new Thread(Listen) { IsBackground = true };
+                    listenThread.Start(socketWatch);
                     return (int)Types.ConnectState.Success;
                 }
                 catch (Exception e)
@@ -214,8 +214,8 @@ namespace DalmeRen
                         ClientSockets.Add(socketSend);
                         ClientIPPorts.Add(socketSend.RemoteEndPoint.ToString());
                     }
-                    Thread Received_Thread = new Thread(Received) { IsBackground = true }; //接收客户端消息线程
-                    Received_Thread.Start((object)socketSend);
+                    Thread receiveThread = new Thread(Received) { IsBackground = true }; //接收客户端消息线程
+                    receiveThread.Start(socketSend);
                 }
             }
             catch (Exception x) { Console.WriteLine("TCP Connect: " + x.Message); }

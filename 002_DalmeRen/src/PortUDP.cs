@@ -8,7 +8,7 @@ namespace DalmeRen
     #region PortUDP
     /// <summary>
     /// Listens for reader announcements on a multicast group and turns each one into a
-    /// DeviceInformation. Every public method except Send, SetDelegate and Getinformation goes
+    /// DeviceInformation. Every public method except Send, SetDelegate and GetInformation goes
     /// through udpClient, which SearchRemoteMac creates.
     /// </summary>
     internal class PortUDP
@@ -36,9 +36,9 @@ namespace DalmeRen
 
         #region Public Methods
         #region SetDelegate
-        public void SetDelegate(AsReaderDelegate.WhenSearchedDevices recivedDevices)
+        public void SetDelegate(AsReaderDelegate.WhenSearchedDevices searchedDevices)
         {
-            whenSearchedDevices = recivedDevices;
+            whenSearchedDevices = searchedDevices;
         }
         #endregion
         #region Send
@@ -168,8 +168,8 @@ namespace DalmeRen
             }
         }
         #endregion
-        #region Getinformation
-        public string[] Getinformation()
+        #region GetInformation
+        public string[] GetInformation()
         {
             remoteDeviceList = null;
             string[] cmdText = { "", "", "", "", "", "", "", "", "" };

@@ -33,9 +33,9 @@ namespace DalmeRen
 
         #region Public Methods
         #region SetDelegate
-        public void SetDelegate(AsReaderDelegate.WhenReceivedData recivedData, AsReaderDelegate.WhenDisconnect connectError)
+        public void SetDelegate(AsReaderDelegate.WhenReceivedData receivedData, AsReaderDelegate.WhenDisconnect connectError)
         {
-            whenReceivedData = recivedData;
+            whenReceivedData = receivedData;
             whenConnectError = connectError;
         }
         #endregion
@@ -103,13 +103,13 @@ namespace DalmeRen
             return (uint)ConnectResult.OK;
         }
         #endregion
-        #region BasyApi
+        #region Vcp_Searching
         public bool Vcp_Searching()
         {
             string[] ports = SerialPort.GetPortNames();
-            foreach (string currport in ports)
+            foreach (string port in ports)
             {
-                if (Vcp_Port == currport)
+                if (Vcp_Port == port)
                 {
                     return true;
                 }

@@ -311,7 +311,7 @@ namespace DalmeRen
         public static FrameData BuildSendDataFrame(string frameControlProtocol, ProtocolTypes protocolType, int rs485Address, string dataLength = "0000", string dataParams = "")
         {
             FrameData frame = new FrameData();
-            frame.Header = "5A";
+            frame.Header = Const.FRAME_HEADER;
             if (protocolType == ProtocolTypes.VCP_RS485)
             {
                 // The control word is parsed as hex and written back as eight digits, so

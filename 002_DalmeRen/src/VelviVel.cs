@@ -62,14 +62,14 @@ namespace DalmeRen
         {
             var vid = "067B";
             var pid = "2303";
-            var ggguid = Guid.Empty;
+            var classGuid = Guid.Empty;
             var enumerator = "USB";
             List<string> portsNameCanUse = new List<string>();
 
             try
             {
                 // DIGCF_PRESENT | DIGCF_ALLCLASSES
-                IntPtr hDevInfo = SetupDiGetClassDevs(ref ggguid, enumerator, IntPtr.Zero, 6u);
+                IntPtr hDevInfo = SetupDiGetClassDevs(ref classGuid, enumerator, IntPtr.Zero, 6u);
                 // On a failed call, SetupDiGetClassDevs returns INVALID_HANDLE_VALUE, which is −1.
                 // ToInt64 holds a handle of either process bitness.
                 if (hDevInfo.ToInt64() == -1)
@@ -272,7 +272,7 @@ namespace DalmeRen
         /// <returns></returns>
         public uint GetReaderInfo()
         {
-            sendFrame = Tools.BuildSendDataFrame("00010100", portHandler.PortProtocolType, Rs485Address, "0000", "");
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PPROT_GET_READER_INFO, portHandler.PortProtocolType, Rs485Address, "0000", "");
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "GET_READER_INFO");
         }
         #endregion
@@ -284,7 +284,7 @@ namespace DalmeRen
         /// <returns></returns>
         public uint GetBaseVersion()
         {
-            sendFrame = Tools.BuildSendDataFrame("00010101", portHandler.PortProtocolType, Rs485Address, "0000", "");
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PPROT_GET_BASE_VERSION, portHandler.PortProtocolType, Rs485Address, "0000", "");
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "GET_BASE_VERSION");
         }
         #endregion
@@ -296,7 +296,7 @@ namespace DalmeRen
         /// <returns></returns>
         public uint GetSerialParam()
         {
-            sendFrame = Tools.BuildSendDataFrame("00010103", portHandler.PortProtocolType, Rs485Address, "0000", "");
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_GET_SERIAL_PARAM, portHandler.PortProtocolType, Rs485Address, "0000", "");
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "GET_SERIAL_PARAM");
         }
         #endregion
@@ -309,7 +309,7 @@ namespace DalmeRen
         /// <returns></returns>
         public uint SetSerialParam(Baudrate baudrate)
         {
-            sendFrame = Tools.BuildSendDataFrame("00010102", portHandler.PortProtocolType, Rs485Address, "0001", ((int)baudrate).ToString("X2"));
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_SET_SERIAL_PARAM, portHandler.PortProtocolType, Rs485Address, "0001", ((int)baudrate).ToString("X2"));
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "SET_SERIAL_PARAM");
         }
         #endregion
@@ -321,7 +321,7 @@ namespace DalmeRen
         /// <returns></returns>
         public uint GetEthernetIP()
         {
-            sendFrame = Tools.BuildSendDataFrame("00010105", portHandler.PortProtocolType, Rs485Address, "0000", "");
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_GET_ETHERNET_IP, portHandler.PortProtocolType, Rs485Address, "0000", "");
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "GET_ETHERNET_IP");
         }
         #endregion
@@ -380,7 +380,7 @@ namespace DalmeRen
 
                 // The length field is the data size in bytes written as 4 hex digits, for example
                 // 14 hex digits gives "0007".
-                sendFrame = Tools.BuildSendDataFrame("00010104", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+                sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_SET_ETHERNET_IP, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
                 return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "SET_ETHERNET_IP");
             }
             catch
@@ -398,7 +398,7 @@ namespace DalmeRen
         /// <returns></returns>
         public uint GetEthernetMac()
         {
-            sendFrame = Tools.BuildSendDataFrame("00010106", portHandler.PortProtocolType, Rs485Address, "0000", "");
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_GET_ETHERNET_MAC, portHandler.PortProtocolType, Rs485Address, "0000", "");
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "GET_ETHERNET_MAC");
         }
         #endregion
@@ -410,7 +410,7 @@ namespace DalmeRen
         /// <returns></returns>
         public uint GetTcpMode()
         {
-            sendFrame = Tools.BuildSendDataFrame("00010108", portHandler.PortProtocolType, Rs485Address, "0000", "");
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_GET_TCP_MODE, portHandler.PortProtocolType, Rs485Address, "0000", "");
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "GET_TCP_MODE");
         }
         #endregion
@@ -444,7 +444,7 @@ namespace DalmeRen
                 }
                 string data = Tools.MakeDataParams(datas);
 
-                sendFrame = Tools.BuildSendDataFrame("00010107", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+                sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_SET_TCP_MODE, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
                 return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "SET_TCP_MODE");
             }
             catch
@@ -462,7 +462,7 @@ namespace DalmeRen
         /// <returns></returns>
         public uint GetReaderTime()
         {
-            sendFrame = Tools.BuildSendDataFrame("00010111", portHandler.PortProtocolType, Rs485Address, "0000", "");
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_GET_READER_TIME, portHandler.PortProtocolType, Rs485Address, "0000", "");
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "GET_READER_TIME");
         }
         #endregion
@@ -485,7 +485,7 @@ namespace DalmeRen
                 return 1;
             }
             string data = Tools.DateTimeToHexStr(value) + time.UTCMicrosecond;
-            sendFrame = Tools.BuildSendDataFrame("00010110", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_SET_READER_TIME, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "SET_READER_TIME");
         }
         #endregion
@@ -497,7 +497,7 @@ namespace DalmeRen
         /// <returns></returns>
         public uint GetRs485()
         {
-            sendFrame = Tools.BuildSendDataFrame("00010116", portHandler.PortProtocolType, Rs485Address, "0000", "");
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_GET_RS485, portHandler.PortProtocolType, Rs485Address, "0000", "");
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "GET_RS485");
         }
         #endregion
@@ -512,7 +512,7 @@ namespace DalmeRen
         {
             string useEcho = "01";
             string data = address.ToString("X2") + useEcho + ((byte)baudrate).ToString("X2");
-            sendFrame = Tools.BuildSendDataFrame("00010115", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_SET_RS485, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
             // This frame goes to the reader's current address; the new one is stored after it is
             // built, so every later frame is addressed with it.
             Rs485Address = address;
@@ -556,7 +556,7 @@ namespace DalmeRen
                 },
             });
 
-            sendFrame = Tools.BuildSendDataFrame("00010109", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_SET_GPO, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "SET_GPO");
         }
         #endregion
@@ -570,7 +570,7 @@ namespace DalmeRen
         public uint SetBeep(Beep beep)
         {
             string data = beep.BeepOrOff.ToString("X2") + beep.OnlyoneOrKeep.ToString("X2");
-            sendFrame = Tools.BuildSendDataFrame("0001011F", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_SET_BEEP, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "SET_BEEP");
         }
         #endregion
@@ -584,7 +584,7 @@ namespace DalmeRen
         public uint SetBeepOnOff(int onOff)
         {
             string data = onOff.ToString("X2");
-            sendFrame = Tools.BuildSendDataFrame("0001011E", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_SET_BEEP_ON_OFF, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "SET_BEEP_ON_OFF");
         }
         #endregion
@@ -596,7 +596,7 @@ namespace DalmeRen
         /// <returns></returns>
         public uint GetGpiState()
         {
-            sendFrame = Tools.BuildSendDataFrame("0001010A", portHandler.PortProtocolType, Rs485Address, "0000", "");
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_GET_GPI_STATE, portHandler.PortProtocolType, Rs485Address, "0000", "");
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "GET_GPI_STATE");
         }
         #endregion
@@ -612,7 +612,7 @@ namespace DalmeRen
             // The length field is always 1, matching the single port byte that follows.
             string port = 1.ToString("X4");
             string value = ((int)triggerPort).ToString("X2");
-            sendFrame = Tools.BuildSendDataFrame("0001010C", portHandler.PortProtocolType, Rs485Address, port, value);
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_GET_GPI_TRIGGER, portHandler.PortProtocolType, Rs485Address, port, value);
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "GET_GPI_TRIGGER");
         }
 
@@ -669,7 +669,7 @@ namespace DalmeRen
                 }
                 string data = Tools.MakeDataParams(datas);
 
-                sendFrame = Tools.BuildSendDataFrame("0001010B", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+                sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_SET_GPI_TRIGGER, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
                 return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "SET_GPI_TRIGGER");
             }
             catch
@@ -687,7 +687,7 @@ namespace DalmeRen
         /// <returns></returns>
         public uint GetEas()
         {
-            sendFrame = Tools.BuildSendDataFrame("00010140", portHandler.PortProtocolType, Rs485Address, "0000", "");
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_GET_EAS, portHandler.PortProtocolType, Rs485Address, "0000", "");
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "GET_EAS");
         }
         #endregion
@@ -820,7 +820,7 @@ namespace DalmeRen
                     gpoEasUnMatch = "02" + (gpoEasUnMatch.Length / 2).ToString("X4") + gpoEasUnMatch;
                 }
                 string sendData = data + gpoEasMatch + gpoEasUnMatch;
-                sendFrame = Tools.BuildSendDataFrame("0001013F", portHandler.PortProtocolType, Rs485Address, (sendData.Length / 2).ToString("X4"), sendData);
+                sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_SET_EAS, portHandler.PortProtocolType, Rs485Address, (sendData.Length / 2).ToString("X4"), sendData);
                 return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "SET_EAS");
             }
             catch
@@ -840,7 +840,7 @@ namespace DalmeRen
         /// <returns></returns>
         public uint GetEPCBaseband()
         {
-            sendFrame = Tools.BuildSendDataFrame("0001020C", portHandler.PortProtocolType, Rs485Address, "0000", "");
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_GET_BASE_BAND, portHandler.PortProtocolType, Rs485Address, "0000", "");
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "GET_BASE_BAND");
         }
         #endregion
@@ -880,7 +880,7 @@ namespace DalmeRen
                     ValueType=Types.ValueType.ByteToHex
                 }
             });
-            sendFrame = Tools.BuildSendDataFrame("0001020B", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_SET_BASE_BAND, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "SET_BASE_BAND");
         }
         #endregion
@@ -892,7 +892,7 @@ namespace DalmeRen
         /// <returns></returns>
         public uint GetAntPower()
         {
-            sendFrame = Tools.BuildSendDataFrame("00010202", portHandler.PortProtocolType, Rs485Address, "0000", "");
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_GET_POWER, portHandler.PortProtocolType, Rs485Address, "0000", "");
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "GET_POWER");
         }
         #endregion
@@ -964,7 +964,7 @@ namespace DalmeRen
             {
                 data += "FF00";
             }
-            sendFrame = Tools.BuildSendDataFrame("00010201", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_SET_POWER, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "SET_POWER");
         }
 
@@ -978,7 +978,7 @@ namespace DalmeRen
         /// <returns></returns>
         public uint GetFreqRange()
         {
-            sendFrame = Tools.BuildSendDataFrame("00010204", portHandler.PortProtocolType, Rs485Address, "0000", "");
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_GET_FREQ_RANGE, portHandler.PortProtocolType, Rs485Address, "0000", "");
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "GET_FREQ_RANGE");
         }
         #endregion
@@ -992,7 +992,7 @@ namespace DalmeRen
         public uint SetFreqRange(int freqRangeIndex)
         {
             string data = freqRangeIndex.ToString("X2");
-            sendFrame = Tools.BuildSendDataFrame("00010203", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_SET_FREQ_RANGE, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
 
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "SET_FREQ_RANGE");
         }
@@ -1006,7 +1006,7 @@ namespace DalmeRen
         /// <returns></returns>
         public uint GetAutoFree()
         {
-            sendFrame = Tools.BuildSendDataFrame("0001020E", portHandler.PortProtocolType, Rs485Address, "0000", "");
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_GET_AUTO_DORMANCY, portHandler.PortProtocolType, Rs485Address, "0000", "");
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "GET_AUTO_DORMANCY");
         }
         #endregion
@@ -1048,7 +1048,7 @@ namespace DalmeRen
                 }
 
 
-                sendFrame = Tools.BuildSendDataFrame("0001020D", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+                sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_SET_AUTO_DORMANCY, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
 
                 return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "SET_AUTO_DORMANCY");
             }
@@ -1067,7 +1067,7 @@ namespace DalmeRen
         /// <returns></returns>
         public uint GetFilter()
         {
-            sendFrame = Tools.BuildSendDataFrame("0001020A", portHandler.PortProtocolType, Rs485Address, "0000", "");
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_GET_TAG_LOG, portHandler.PortProtocolType, Rs485Address, "0000", "");
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "GET_TAG_LOG");
         }
         #endregion
@@ -1115,7 +1115,7 @@ namespace DalmeRen
                     }
 
                 });
-                sendFrame = Tools.BuildSendDataFrame("00010209", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+                sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_SET_TAG_LOG, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
                 return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "SET_TAG_LOG");
             }
             catch
@@ -1134,7 +1134,7 @@ namespace DalmeRen
         /// <returns></returns>
         public uint GetResidenceTime()
         {
-            sendFrame = Tools.BuildSendDataFrame("000102E1", portHandler.PortProtocolType, Rs485Address, "0000", "");
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_GET_RESIDENCE_TIME, portHandler.PortProtocolType, Rs485Address, "0000", "");
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "GET_RESIDENCE_TIME");
         }
         #endregion
@@ -1164,7 +1164,7 @@ namespace DalmeRen
                         ValueType=Types.ValueType.ShortToHex
                     }
                 });
-                sendFrame = Tools.BuildSendDataFrame("000102E0", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+                sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_SET_RESIDENCE_TIME, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
                 return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "SET_RESIDENCE_TIME");
             }
             catch
@@ -1182,7 +1182,7 @@ namespace DalmeRen
         /// <returns></returns>
         public uint GetTemperatureControl()
         {
-            sendFrame = Tools.BuildSendDataFrame("00010161", portHandler.PortProtocolType, Rs485Address, "0000", "");
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_GET_TEMPERATURE_CTRL_PARAMS, portHandler.PortProtocolType, Rs485Address, "0000", "");
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "GET_TEMPERATURE_CONTROL");
         }
         #endregion
@@ -1206,7 +1206,6 @@ namespace DalmeRen
                 }
                 // The temperature is sent in hundredths, so 25.5 becomes "2550".
                 double zoom = temperature * 100;
-                string mzoom = zoom.ToString();
                 string data = Tools.MakeDataParams(new List<DataPIDValueType>()
                 {
                     new DataPIDValueType()
@@ -1216,7 +1215,7 @@ namespace DalmeRen
                     },
                     new DataPIDValueType()
                     {
-                        Data=mzoom,
+                        Data=zoom.ToString(),
                         ValueType=Types.ValueType.Int16ToHex
                     },
                     new DataPIDValueType()
@@ -1227,7 +1226,7 @@ namespace DalmeRen
 
                 });
 
-                sendFrame = Tools.BuildSendDataFrame("00010160", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+                sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_SET_TEMPERATURE_CTRL_PARAMS, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
                 return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "SET_TEMPERATURE_CONTROL");
             }
             catch
@@ -1244,7 +1243,7 @@ namespace DalmeRen
         /// <returns></returns>
         public uint GetFrequency()
         {
-            sendFrame = Tools.BuildSendDataFrame("00010206", portHandler.PortProtocolType, Rs485Address, "0000", "");
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_GET_FREQUENCY, portHandler.PortProtocolType, Rs485Address, "0000", "");
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "GET_FREQUENCY");
         }
         #endregion
@@ -1308,7 +1307,7 @@ namespace DalmeRen
                 {
                     data += "0200";
                 }
-                sendFrame = Tools.BuildSendDataFrame("00010205", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+                sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_SET_FREQUENCY, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
                 return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "SET_FREQUENCY");
             }
             catch
@@ -1327,7 +1326,7 @@ namespace DalmeRen
         /// <returns></returns>
         public uint GetGbBaseband()
         {
-            sendFrame = Tools.BuildSendDataFrame("000102E3", portHandler.PortProtocolType, Rs485Address, "0000", "");
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_GET_GB_BASEBAND, portHandler.PortProtocolType, Rs485Address, "0000", "");
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "GET_GB_BASEBAND");
         }
         #endregion
@@ -1341,7 +1340,7 @@ namespace DalmeRen
         /// <returns></returns>
         public uint BaseStop()
         {
-            sendFrame = Tools.BuildSendDataFrame("000102FF", portHandler.PortProtocolType, Rs485Address, "0000", "");
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_BASE_STOP, portHandler.PortProtocolType, Rs485Address, "0000", "");
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "STOP");
         }
         #endregion
@@ -1456,7 +1455,7 @@ namespace DalmeRen
                 // into its integer value.
                 uint ants_decimal_value = Convert.ToUInt32(ants, 2);
                 string data = ants_decimal_value.ToString("X8") + Tools.MakeDataParams(datas);
-                sendFrame = Tools.BuildSendDataFrame("00010210", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+                sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_BASE_INVENTORY_EPC, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
                 return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "READ");
             }
             catch
@@ -1576,8 +1575,8 @@ namespace DalmeRen
                     // For moisture tags, the reserved bank is read from word 11 for 1 word, and
                     // 2044 parses that word as a signed 16-bit value.
                     int startAdd = 11;//读取某一水分标签内容起始位置
-                    byte mLenght = 1;//读取长度
-                    areaMatch = startAdd.ToString("X4") + mLenght.ToString("X2");
+                    byte readLength = 1;//读取长度
+                    areaMatch = startAdd.ToString("X4") + readLength.ToString("X2");
                     datas.Add(new DataPIDValueType()
                     {
                         Data = areaMatch,
@@ -1600,7 +1599,7 @@ namespace DalmeRen
                 uint ants_decimal_value = Convert.ToUInt32(ants, 2);
                 string data = ants_decimal_value.ToString("X8") + Tools.MakeDataParams(datas);
 
-                sendFrame = Tools.BuildSendDataFrame("00010210", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+                sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_BASE_INVENTORY_EPC, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
                 return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "INVENTORY");
             }
             catch
@@ -1643,7 +1642,7 @@ namespace DalmeRen
                 uint ants_decimal_value = Convert.ToUInt32(antsString, 2);
 
                 string data = ants_decimal_value.ToString("X8") + Tools.MakeDataParams(datas);
-                sendFrame = Tools.BuildSendDataFrame("00010250", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+                sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_BASE_INVENTORY_GB, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
                 return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "INVENTORY_GB");
             }
             catch
@@ -1730,7 +1729,7 @@ namespace DalmeRen
                 uint ants_decimal_value = Convert.ToUInt32(ants, 2);
 
                 string data = ants_decimal_value.ToString("X8") + Tools.MakeDataParams(datas);
-                sendFrame = Tools.BuildSendDataFrame("00010211", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+                sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_WRITE_EPC, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
 
                 return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "WRITE");
             }
@@ -1805,7 +1804,7 @@ namespace DalmeRen
                 uint ants_decimal_value = Convert.ToUInt32(ants, 2);
 
                 string data = ants_decimal_value.ToString("X8") + Tools.MakeDataParams(datas);
-                sendFrame = Tools.BuildSendDataFrame("00010212", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+                sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_LOCK_EPC, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
 
                 return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "LOCK");
             }
@@ -1867,7 +1866,7 @@ namespace DalmeRen
                 uint ants_decimal_value = Convert.ToUInt32(ants, 2);
 
                 string data = ants_decimal_value.ToString("X8") + Tools.MakeDataParams(datas);
-                sendFrame = Tools.BuildSendDataFrame("00010213", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+                sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_KILL_EPC, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
 
                 return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "KILL");
 
@@ -1901,7 +1900,7 @@ namespace DalmeRen
         public uint SetTemperatureControlParams()
         {
             string data = "5AA5A55A";
-            sendFrame = Tools.BuildSendDataFrame("00010114", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_RESTORE_FACTORY_SETTING, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "RESTORE_FACTORY_SETTING");
         }
         #endregion
@@ -1914,7 +1913,7 @@ namespace DalmeRen
         public uint RestoreFactorySettings()
         {
             string data = "5AA5A55A";
-            sendFrame = Tools.BuildSendDataFrame("00010114", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_RESTORE_FACTORY_SETTING, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "RESTORE_FACTORY_SETTING");
         }
         #endregion
@@ -1927,7 +1926,7 @@ namespace DalmeRen
         public uint Restart()
         {
             string data = "0000";
-            sendFrame = Tools.BuildSendDataFrame("0001010F", portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
+            sendFrame = Tools.BuildSendDataFrame(Const.FRAME_CTRL_PROT_RESTART, portHandler.PortProtocolType, Rs485Address, (data.Length / 2).ToString("X4"), data);
             return Tools.Send(sendFrame, portHandler, velviVelDelegate.whenReceivedCommandText, "RESTART");
         }
         #endregion
@@ -2026,7 +2025,7 @@ namespace DalmeRen
                     // field, not the header or the CRC itself. For 3 data bytes on TCP that is
                     // 4+2+3 = 9 bytes from offset 1.
                     byte[] checksum = RcvBufferList.GetRange(1, 6 + data_domain_length + dataLength).ToArray();
-                    byte[] foo = RcvBufferList.GetRange(0, 7 + data_domain_length + dataLength + 2).ToArray();
+                    byte[] frameBytes = RcvBufferList.GetRange(0, 7 + data_domain_length + dataLength + 2).ToArray();
 
                     if (frame.CheckCode != null)
                     {
@@ -2044,7 +2043,7 @@ namespace DalmeRen
                         }
 
                         RcvBufferList.RemoveRange(0, (7 + data_domain_length + dataLength + 2));
-                        Console.WriteLine("RCV: " + BitConverter.ToString(foo));
+                        Console.WriteLine("RCV: " + BitConverter.ToString(frameBytes));
                         // The frame fields are filled in one at a time across calls and each is
                         // set only while null. The object must be reset after every consumed
                         // frame, or the next frame would reuse the old header, length and data.
@@ -2086,8 +2085,8 @@ namespace DalmeRen
                             // address byte. Subtracting it maps the reply back to the same command
                             // codes used on the other links, for example 0x00012100 becomes
                             // 0x00010100.
-                            int conlen = Convert.ToInt32(rcvFrame.ControlProtocol, 16) - 0x2000;//'去掉1字节RS485地址长度
-                            header = conlen.ToString("X8");
+                            int controlWord = Convert.ToInt32(rcvFrame.ControlProtocol, 16) - 0x2000;//'去掉1字节RS485地址长度
+                            header = controlWord.ToString("X8");
                         }
                         else
                         {
@@ -2098,7 +2097,7 @@ namespace DalmeRen
                         string recoding = "";
                         switch (header)
                         {
-                            case "00010100"://获取读写器信息
+                            case Const.FRAME_CTRL_PPROT_GET_READER_INFO://获取读写器信息
 
                                 recoding = "GET_READER_INFO";
                                 ReaderInformation readerInformation = new ReaderInformation();
@@ -2106,7 +2105,7 @@ namespace DalmeRen
                                 velviVelDelegate.whenReceivedReaderInfo?.Invoke(readerInformation);
 
                                 break;
-                            case "00011230"://gb标签信息
+                            case Const.FRAME_CTRL_PROT_GET_INVENTORY_GB_TAG://gb标签信息
                                 recoding = "INVENTORY_GB_TAG";
                                 GBTag gbtag = new GBTag();
                                 gbtag = (GBTag)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_GBTag, gbtag);
@@ -2119,7 +2118,7 @@ namespace DalmeRen
                                 velviVelDelegate.whenReceivedGBTag?.Invoke(gbtag);
 
                                 break;
-                            case "00011200"://标签信息
+                            case Const.FRAME_CTRL_PROT_GET_INVENTORY_TAG://标签信息
                                 recoding = "INVENTORY_TAG";
                                 Tag tag = new Tag();
                                 tag = (Tag)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_Tag, tag);
@@ -2154,18 +2153,18 @@ namespace DalmeRen
                                 }
 
                                 break;
-                            case "00010101"://获取读写器软件版本
+                            case Const.FRAME_CTRL_PPROT_GET_BASE_VERSION://获取读写器软件版本
                                 recoding = "GET_BASE_VERSION";
                                 softVersion = Tools.FormatDataParamsToDec(rcvFrame.DataParams, ".");
                                 velviVelDelegate.whenReceivedBaseVersion?.Invoke(softVersion);
 
                                 break;
-                            case "00010103"://获取当前RS232串口波特率
+                            case Const.FRAME_CTRL_PROT_GET_SERIAL_PARAM://获取当前RS232串口波特率
                                 recoding = "GET_SERIAL_PARAM";
                                 velviVelDelegate.whenReceivedSerialParam?.Invoke(Convert.ToByte(rcvFrame.DataParams, 16));
 
                                 break;
-                            case "00010106"://获取读写器以太网MAC地址
+                            case Const.FRAME_CTRL_PROT_GET_ETHERNET_MAC://获取读写器以太网MAC地址
                                 recoding = "GET_ETHERNET_MAC";
                                 // This puts a dash after each pair of hex digits except the last,
                                 // for example "A1B2C3" becomes "A1-B2-C3".
@@ -2174,7 +2173,7 @@ namespace DalmeRen
 
 
                                 break;
-                            case "00010105"://获取读写器以太网IP地址相关参数
+                            case Const.FRAME_CTRL_PROT_GET_ETHERNET_IP://获取读写器以太网IP地址相关参数
                                 recoding = "GET_ETHERNET_IP";
                                 EthernetIP ethernetIP = new EthernetIP();
                                 ethernetIP = (EthernetIP)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_EthernetIP, ethernetIP);
@@ -2182,21 +2181,21 @@ namespace DalmeRen
 
 
                                 break;
-                            case "00010116"://获取读写器RS485地址
+                            case Const.FRAME_CTRL_PROT_GET_RS485://获取读写器RS485地址
                                 recoding = "GET_RS485";
                                 Rs485Param rs485Param = new Rs485Param();
                                 rs485Param = (Rs485Param)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_Rs485Param, rs485Param);
                                 velviVelDelegate.whenReceivedRs485Params?.Invoke(rs485Param);
 
                                 break;
-                            case "00010108"://获取读写器当前以太网工作模式
+                            case Const.FRAME_CTRL_PROT_GET_TCP_MODE://获取读写器当前以太网工作模式
                                 recoding = "GET_TCP_MODE";
                                 TcpMode tcpMode = new TcpMode();
                                 tcpMode = (TcpMode)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_TcpMode, tcpMode);
                                 velviVelDelegate.whenReceivedTcpMode?.Invoke(tcpMode);
 
                                 break;
-                            case "00010111"://获取读写器当前系统时间
+                            case Const.FRAME_CTRL_PROT_GET_READER_TIME://获取读写器当前系统时间
                                 recoding = "GET_READER_TIME";
                                 // The reply holds two 32-bit big-endian words. Only the first,
                                 // taken as a seconds timestamp, is used. A DateTime.MinValue
@@ -2211,28 +2210,28 @@ namespace DalmeRen
                                 }
 
                                 break;
-                            case "00010119"://获取读写器TCP高速模式
+                            case Const.FRAME_CTRL_PROT_GET_TCP_HIGH_SPEED://获取读写器TCP高速模式
                                 recoding = "GET_TCP_HIGH_SPEED";
                                 TcpHighSpeed tcpHighSpeed = new TcpHighSpeed();
                                 tcpHighSpeed = (TcpHighSpeed)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_TcpHighSpeed, tcpHighSpeed);
                                 velviVelDelegate.whenReceivedTcpHighSpeed?.Invoke(tcpHighSpeed);
 
                                 break;
-                            case "0001010A"://获取读写器GPI电平状态
+                            case Const.FRAME_CTRL_PROT_GET_GPI_STATE://获取读写器GPI电平状态
                                 recoding = "GET_GPI_STATE";
                                 GPIState gpiState = new GPIState();
                                 gpiState = (GPIState)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_GPIState, gpiState);
                                 velviVelDelegate.whenReceivedGPIState?.Invoke(gpiState);
 
                                 break;
-                            case "0001010C"://获取指定GPI口的触发参数设置
+                            case Const.FRAME_CTRL_PROT_GET_GPI_TRIGGER://获取指定GPI口的触发参数设置
                                 recoding = "GET_GPI_TRIGGER";
                                 GPITriggerParams gpiTriggerParams = new GPITriggerParams();
                                 gpiTriggerParams = (GPITriggerParams)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_GPITrigger, gpiTriggerParams);
                                 velviVelDelegate.whenReceivedGPITriggerParams?.Invoke(gpiTriggerParams);
 
                                 break;
-                            case "00010140"://获取读写器EAS参数
+                            case Const.FRAME_CTRL_PROT_GET_EAS://获取读写器EAS参数
                                 recoding = "GET_EAS";
                                 EasInfo easInfo = new EasInfo();
                                 List<Parameter> parameters = new List<Parameter>();
@@ -2282,14 +2281,14 @@ namespace DalmeRen
                                 velviVelDelegate.whenReceivedEas?.Invoke(easInfo);
 
                                 break;
-                            case "0001020C"://获取读写器EPC基带参数
+                            case Const.FRAME_CTRL_PROT_GET_BASE_BAND://获取读写器EPC基带参数
                                 recoding = "GET_BASE_BAND";
                                 EPCBaseband epcBaseband = new EPCBaseband();
                                 epcBaseband = (EPCBaseband)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_EPCBaseband, epcBaseband);
                                 velviVelDelegate.whenReceivedEPCBaseband?.Invoke(epcBaseband);
 
                                 break;
-                            case "00010202"://获取读写器功率
+                            case Const.FRAME_CTRL_PROT_GET_POWER://获取读写器功率
                                 recoding = "GET_POWER";
                                 AntPower antPower = new AntPower();
                                 antPower = (AntPower)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_Power, antPower);
@@ -2297,13 +2296,13 @@ namespace DalmeRen
                                 velviVelDelegate.whenReceivedAntPower?.Invoke(antPower);
 
                                 break;
-                            case "00010204"://获取读写器运行频区
+                            case Const.FRAME_CTRL_PROT_GET_FREQ_RANGE://获取读写器运行频区
                                 recoding = "GET_FREQ_RANGE";
                                 var freqRECode = Tools.FormatDataParamsToDec(rcvFrame.DataParams, "");
                                 velviVelDelegate.whenReceivedFreqRange?.Invoke(int.Parse(freqRECode));
 
                                 break;
-                            case "0001020E"://获取读写器自动休眠参数
+                            case Const.FRAME_CTRL_PROT_GET_AUTO_DORMANCY://获取读写器自动休眠参数
                                 recoding = "GET_AUTO_FREE";
                                 AutoFree autoFree = new AutoFree();
                                 autoFree = (AutoFree)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_AutoFree, autoFree);
@@ -2311,14 +2310,14 @@ namespace DalmeRen
                                 velviVelDelegate.whenReceivedAutoFree?.Invoke(autoFree);
 
                                 break;
-                            case "0001020A"://获取读写器过滤值
+                            case Const.FRAME_CTRL_PROT_GET_TAG_LOG://获取读写器过滤值
                                 recoding = "GET_Filter";
                                 Filter filter = new Filter();
                                 filter = (Filter)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_Filter, filter);
                                 velviVelDelegate.whenReceivedFilter?.Invoke(filter);
 
                                 break;
-                            case "000102E1"://获取当前读写器天线驻留时间和跳频频点驻留时间
+                            case Const.FRAME_CTRL_PROT_GET_RESIDENCE_TIME://获取当前读写器天线驻留时间和跳频频点驻留时间
                                 recoding = "GET_RESIDENCE_TIME";
                                 ResidenceTime residenceTime = new ResidenceTime();
                                 residenceTime = (ResidenceTime)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_ResidenceTime, residenceTime);
@@ -2329,7 +2328,7 @@ namespace DalmeRen
 
 
                                 break;
-                            case "00010206"://获取工作频率模式
+                            case Const.FRAME_CTRL_PROT_GET_FREQUENCY://获取工作频率模式
                                 recoding = "GET_FREQUENCY";
                                 Frequency frequency = new Frequency();
                                 frequency = (Frequency)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_Frequency, frequency);
@@ -2338,15 +2337,15 @@ namespace DalmeRen
                                 velviVelDelegate.whenReceivedFrequency?.Invoke(frequency);
 
                                 break;
-                            case "00011231"://gb三合一发送完毕
-                            case "00011201"://标签读取结束
+                            case Const.FRAME_CTRL_PROT_GB_TAG_READ_END://gb三合一发送完毕
+                            case Const.FRAME_CTRL_PROT_ETC_READ_END://标签读取结束
                                 {
                                     recoding = "READ_END";
                                     int endCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                     velviVelDelegate.whenReceivedTagReadEnd?.Invoke((ReadEndReasonCode)endCode);
                                 }
                                 break;
-                            case "000102FF"://停止命令响应
+                            case Const.FRAME_CTRL_PROT_BASE_STOP://停止命令响应
                                 recoding = "STOP";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                 cmdLine = "Stop succeed.";
@@ -2356,14 +2355,14 @@ namespace DalmeRen
                                 }
                                 velviVelDelegate.whenReceivedBaseStop?.Invoke(recodeCode, cmdLine);
                                 break;
-                            case "00011112"://心跳包
+                            case Const.FRAME_CTRL_PROT_HEART_BEAT://心跳包
                                 // The heartbeat is echoed back exactly as received, including the
                                 // RS-485 address when there is one. It gets no recoding, so no
                                 // command-text callback is raised for it.
-                                byte[] heartRecieved = Tools.HexStringToByteArray(rcvFrame.Header + rcvFrame.ControlProtocol + rcvFrame.SerialDeviceMac + rcvFrame.DataLength + rcvFrame.DataParams + rcvFrame.CheckCode);
-                                portHandler.Send(heartRecieved);
+                                byte[] heartBeatReply = Tools.HexStringToByteArray(rcvFrame.Header + rcvFrame.ControlProtocol + rcvFrame.SerialDeviceMac + rcvFrame.DataLength + rcvFrame.DataParams + rcvFrame.CheckCode);
+                                portHandler.Send(heartBeatReply);
                                 break;
-                            case "00010102"://设置RS232串口波特率
+                            case Const.FRAME_CTRL_PROT_SET_SERIAL_PARAM://设置RS232串口波特率
                                 recoding = "SET_SERIAL_PARAM";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                 if (recodeCode == 0x01)
@@ -2374,7 +2373,7 @@ namespace DalmeRen
 
 
                                 break;
-                            case "00010115"://设置读写器RS485地址
+                            case Const.FRAME_CTRL_PROT_SET_RS485://设置读写器RS485地址
                                 recoding = "SET_RS485";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                 if (recodeCode == 0x01)
@@ -2385,7 +2384,7 @@ namespace DalmeRen
 
 
                                 break;
-                            case "00010104"://设置读写器以太网IP地址相关参数
+                            case Const.FRAME_CTRL_PROT_SET_ETHERNET_IP://设置读写器以太网IP地址相关参数
                                 recoding = "SET_ETHERNET_IP";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                 if (recodeCode == 0x01)
@@ -2396,7 +2395,7 @@ namespace DalmeRen
 
 
                                 break;
-                            case "00010110"://设置读写器时间
+                            case Const.FRAME_CTRL_PROT_SET_READER_TIME://设置读写器时间
                                 recoding = "SET_READER_TIME";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                 if (recodeCode == 0x01)
@@ -2407,7 +2406,7 @@ namespace DalmeRen
 
 
                                 break;
-                            case "00010107"://设置读写器以太网工作模式
+                            case Const.FRAME_CTRL_PROT_SET_TCP_MODE://设置读写器以太网工作模式
                                 recoding = "SET_TCP_MODE";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                 if (recodeCode == 0x01)
@@ -2418,7 +2417,7 @@ namespace DalmeRen
 
 
                                 break;
-                            case "0001011F"://设置读写器蜂鸣器
+                            case Const.FRAME_CTRL_PROT_SET_BEEP://设置读写器蜂鸣器
                                 recoding = "SET_BEEP";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                 if (recodeCode == 0x01)
@@ -2428,7 +2427,7 @@ namespace DalmeRen
                                 velviVelDelegate.whenReceivedSetResult?.Invoke("Beep", recodeCode, cmdLine);
 
                                 break;
-                            case "0001011E"://设置读写器蜂鸣器开关
+                            case Const.FRAME_CTRL_PROT_SET_BEEP_ON_OFF://设置读写器蜂鸣器开关
                                 recoding = "SET_BEEP_ON_OFF";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                 if (recodeCode == 0x01)
@@ -2438,7 +2437,7 @@ namespace DalmeRen
                                 velviVelDelegate.whenReceivedSetResult?.Invoke("Beep On/Off", recodeCode, cmdLine);
 
                                 break;
-                            case "00010109"://设置读写器GPO端口初始状态
+                            case Const.FRAME_CTRL_PROT_SET_GPO://设置读写器GPO端口初始状态
                                 recoding = "SET_GPO";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
 
@@ -2449,7 +2448,7 @@ namespace DalmeRen
                                 velviVelDelegate.whenReceivedSetResult?.Invoke("GPO", recodeCode, cmdLine);
 
                                 break;
-                            case "0001010B"://设置读写器GPI口触发参数
+                            case Const.FRAME_CTRL_PROT_SET_GPI_TRIGGER://设置读写器GPI口触发参数
                                 recoding = "SET_GPI_TRIGGER";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
 
@@ -2465,7 +2464,7 @@ namespace DalmeRen
 
 
                                 break;
-                            case "0001013F"://设置读写器EAS参数
+                            case Const.FRAME_CTRL_PROT_SET_EAS://设置读写器EAS参数
                                 recoding = "SET_EAS";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
 
@@ -2477,7 +2476,7 @@ namespace DalmeRen
 
 
                                 break;
-                            case "00010203"://设置读写器运行频区
+                            case Const.FRAME_CTRL_PROT_SET_FREQ_RANGE://设置读写器运行频区
                                 recoding = "SET_FREQ_RANGE";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                 if (recodeCode == 0x01)
@@ -2492,7 +2491,7 @@ namespace DalmeRen
 
 
                                 break;
-                            case "0001020B"://设置读写器EPC基带参数
+                            case Const.FRAME_CTRL_PROT_SET_BASE_BAND://设置读写器EPC基带参数
                                 recoding = "SET_BASE_BAND";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                 if (recodeCode == 0x01)
@@ -2522,7 +2521,7 @@ namespace DalmeRen
                                 velviVelDelegate.whenReceivedSetResult?.Invoke("EPC Baseband", recodeCode, cmdLine);
 
                                 break;
-                            case "00010201"://设置读写器功率
+                            case Const.FRAME_CTRL_PROT_SET_POWER://设置读写器功率
                                 recoding = "SET_POWER";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                 if (recodeCode == 0x01)
@@ -2540,7 +2539,7 @@ namespace DalmeRen
                                 velviVelDelegate.whenReceivedSetResult?.Invoke("Ant Power", recodeCode, cmdLine);
 
                                 break;
-                            case "0001020D"://设置读写器休眠模式参数
+                            case Const.FRAME_CTRL_PROT_SET_AUTO_DORMANCY://设置读写器休眠模式参数
 
                                 recoding = "SET_AUTO_FREE";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
@@ -2559,7 +2558,7 @@ namespace DalmeRen
                                 velviVelDelegate.whenReceivedSetResult?.Invoke("Auto Free", recodeCode, cmdLine);
 
                                 break;
-                            case "00010209"://设置读写器过滤值
+                            case Const.FRAME_CTRL_PROT_SET_TAG_LOG://设置读写器过滤值
                                 recoding = "SET_FILTER";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                 if (recodeCode == 0x01)
@@ -2573,7 +2572,7 @@ namespace DalmeRen
                                 velviVelDelegate.whenReceivedSetResult?.Invoke("Filter", recodeCode, cmdLine);
 
                                 break;
-                            case "000102E0"://设置读写器天线驻留时间和跳频频点驻留时间
+                            case Const.FRAME_CTRL_PROT_SET_RESIDENCE_TIME://设置读写器天线驻留时间和跳频频点驻留时间
                                 recoding = "SET_RESIDENCE_TIME";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                 if (recodeCode != 0x00)
@@ -2583,7 +2582,7 @@ namespace DalmeRen
                                 velviVelDelegate.whenReceivedSetResult?.Invoke("Residence Time", recodeCode, cmdLine);
 
                                 break;
-                            case "00010205"://设置工作频率模式
+                            case Const.FRAME_CTRL_PROT_SET_FREQUENCY://设置工作频率模式
                                 recoding = "SET_FREQUENCY";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                 if (recodeCode == 0x01)
@@ -2605,7 +2604,7 @@ namespace DalmeRen
                                 velviVelDelegate.whenReceivedSetResult?.Invoke("Frequency", recodeCode, cmdLine);
 
                                 break;
-                            case "00010250"://标签盘点
+                            case Const.FRAME_CTRL_PROT_BASE_INVENTORY_GB://标签盘点
                                 recoding = "INVENTORY_GB";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                 cmdLine = "Read succeed.";
@@ -2633,7 +2632,7 @@ namespace DalmeRen
 
 
                                 break;
-                            case "00010210"://标签盘点
+                            case Const.FRAME_CTRL_PROT_BASE_INVENTORY_EPC://标签盘点
                                 recoding = "INVENTORY";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                 cmdLine = "Read succeed.";
@@ -2663,7 +2662,7 @@ namespace DalmeRen
                                 }
                                 velviVelDelegate.whenReceivedSetResult?.Invoke("Read", recodeCode, cmdLine);
                                 break;
-                            case "00010211"://写卡
+                            case Const.FRAME_CTRL_PROT_WRITE_EPC://写卡
                                 recoding = "WRITE";
                                 string wordStart = "";
                                 // The write reply's first byte is the result code. A 4-byte reply
@@ -2725,7 +2724,7 @@ namespace DalmeRen
                                 }
                                 velviVelDelegate.whenReceivedSetResult?.Invoke("Write", recodeCode, cmdLine + wordStart);
                                 break;
-                            case "00010212"://锁定
+                            case Const.FRAME_CTRL_PROT_LOCK_EPC://锁定
                                 recoding = "LOCK";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                 if (recodeCode == 0x00)
@@ -2778,7 +2777,7 @@ namespace DalmeRen
                                 }
                                 velviVelDelegate.whenReceivedSetResult?.Invoke("Lock", recodeCode, cmdLine);
                                 break;
-                            case "00010213"://销毁
+                            case Const.FRAME_CTRL_PROT_KILL_EPC://销毁
                                 recoding = "KILL";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                 if (recodeCode == 0x00)
@@ -2819,7 +2818,7 @@ namespace DalmeRen
                                 }
                                 velviVelDelegate.whenReceivedSetResult?.Invoke("Kill", recodeCode, cmdLine);
                                 break;
-                            case "00010160"://设置温度模式下运行的温度参数
+                            case Const.FRAME_CTRL_PROT_SET_TEMPERATURE_CTRL_PARAMS://设置温度模式下运行的温度参数
                                 recoding = "SET_TEMPERATURE_CONTROL";
                                 recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                 if (recodeCode == 0x00)
@@ -2832,13 +2831,13 @@ namespace DalmeRen
                                 }
                                 velviVelDelegate.whenReceivedSetResult?.Invoke("Set Temperature Control", recodeCode, cmdLine);
                                 break;
-                            case "00010161":
+                            case Const.FRAME_CTRL_PROT_GET_TEMPERATURE_CTRL_PARAMS:
                                 recoding = "GET_TEMPERATURE_CONTROL";
                                 TemperatureControl temperatureControl = new TemperatureControl();
                                 temperatureControl = (TemperatureControl)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_Temperature_Control, temperatureControl);
                                 velviVelDelegate.whenReceivedTemperatureControl?.Invoke(temperatureControl.CurrentTemperature);
                                 break;
-                            case "00011204":
+                            case Const.FRAME_CTRL_PROT_GET_MCU_TEMPERATURE:
                                 recoding = "GET_WORK_TEMPERATURE";
                                 WorkTemperature workTemperature = new WorkTemperature();
                                 workTemperature = (WorkTemperature)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_WORK_Temperature, workTemperature);
@@ -2846,12 +2845,12 @@ namespace DalmeRen
                                 velviVelDelegate.whenReceivedWorkTemperature?.Invoke(workTemperature);
 
                                 break;
-                            case "00011100"://开始触发
+                            case Const.FRAME_CTRL_PROT_TRIGGER_START://开始触发
                                 GPITriggerPorts startPort = (GPITriggerPorts)Convert.ToByte(rcvFrame.DataParams.Substring(0, 2), 16);
                                 GPOStatus startStatus = (GPOStatus)Convert.ToByte(rcvFrame.DataParams.Substring(2, 2), 16);
                                 velviVelDelegate.whenReceivedTriggerStart?.Invoke(startPort, startStatus);
                                 break;
-                            case "00011101"://结束触发
+                            case Const.FRAME_CTRL_PROT_TRIGGER_STOP://结束触发
 
                                 GPITriggerPorts stopPort = (GPITriggerPorts)Convert.ToByte(rcvFrame.DataParams.Substring(0, 2), 16);
                                 GPOStatus stopStatus = (GPOStatus)Convert.ToByte(rcvFrame.DataParams.Substring(2, 2), 16);

@@ -7,7 +7,7 @@ namespace DalmeRen
     /// </summary>
     public struct WorkTemperature
     {
-        public String TemperatureWork;      //℃temperatureworks
-        public String TemperatureThreshold;    //℃TemperatureThreshold Value
+        public String TemperatureWork;      //℃ Working temperature
+        public String TemperatureThreshold;    //℃ Temperature threshold value
     }
 }
