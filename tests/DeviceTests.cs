@@ -75,7 +75,7 @@ public class DeviceTests : IClassFixture<ConnectedReader>
         host.Select("cmbBeep", 1);
         host.Select("cmbBeepFreqs", 1);
         host.Select("cmbBeepOnOff", 0);
-        // The first commit hides the Beep group, so its Set handler is run directly.
+        // The form hides the Beep group, so its Set handler is run directly.
         host.Handler("btnSetBeep_Click");
         host.WaitForLog("SET_BEEP Send: 5A0001011F00020101");
         host.Select("cmbBeepOnOff", 1);

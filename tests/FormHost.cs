@@ -67,7 +67,7 @@ public sealed class FormHost
         }
     }
 
-    /// <summary>Runs a handler of the form whose control the first commit hides.</summary>
+    /// <summary>Runs a handler of the form whose control the form hides.</summary>
     public void Handler(string method)
     {
         On(() => typeof(AsReaderP52NDemo).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, new object[] { null, null }));

@@ -77,7 +77,7 @@ public class LinkTests
         {
             host.Set("TcpServerIP", "10.231.0.1");
             host.Set("TcpServerPort", "8180");
-            // The first commit hides the TcpServer group, so its Connect handler is run directly.
+            // The form hides the TcpServer group, so its Connect handler is run directly.
             host.Handler("btnTcpServer_Click");
             host.WaitForLog("Received reader information.");
             Assert.True(host.On(() => host.Field("btnTCPDiscServer").Enabled));
