@@ -46,19 +46,19 @@ namespace DalmeRen
         #region GetPortNames 获取串口列表
         public string[] GetPortNames()
         {
-            return GetPortNameFormVidPid();
+            return GetPortNameFromVidPid();
         }
 
         #endregion
 
 
 
-        #region GetPortNameFormVidPid 获取115200
+        #region GetPortNameFromVidPid 获取115200
         /// <summary>
         /// 获取115200
         /// </summary>
         /// <returns></returns>
-        private string[] GetPortNameFormVidPid()
+        private string[] GetPortNameFromVidPid()
         {
             var vid = "067B";
             var pid = "2303";
@@ -1994,26 +1994,26 @@ namespace DalmeRen
                     {
                         frame.SerialDeviceMac = Tools.ByteListToHexString(RcvBufferList.GetRange(5, 1));
                     }
-                    //代表数据域长度
-                    int data_domain_length = (portHandler.PortProtocolType == ProtocolTypes.VCP_RS485) ? 1 : 0;
+                    // Length of the RS-485 address field
+                    int addressLength = (portHandler.PortProtocolType == ProtocolTypes.VCP_RS485) ? 1 : 0;
                     // On RS-485 the reply has one extra address byte after the 4-byte control
-                    // word, so every later offset moves by data_domain_length. For example, the
+                    // word, so every later offset moves by addressLength. For example, the
                     // length field sits at bytes 5-6 on RS-232/TCP and at bytes 6-7 on RS-485.
-                    if (frame.DataLength == null && RcvBufferList.Count > 7 + data_domain_length)
+                    if (frame.DataLength == null && RcvBufferList.Count > 7 + addressLength)
                     {
-                        frame.DataLength = Tools.ByteListToHexString(RcvBufferList.GetRange(5 + data_domain_length, 2));
+                        frame.DataLength = Tools.ByteListToHexString(RcvBufferList.GetRange(5 + addressLength, 2));
                     }
 
                     //代表数据域
                     dataLength = Convert.ToInt32(frame.DataLength, 16);
-                    if (frame.DataParams == null && RcvBufferList.Count > 7 + data_domain_length + dataLength)
+                    if (frame.DataParams == null && RcvBufferList.Count > 7 + addressLength + dataLength)
                     {
-                        frame.DataParams = Tools.ByteListToHexString(RcvBufferList.GetRange(7 + data_domain_length, dataLength));
+                        frame.DataParams = Tools.ByteListToHexString(RcvBufferList.GetRange(7 + addressLength, dataLength));
                     }
                     //CRC校验域
-                    if (frame.CheckCode == null && RcvBufferList.Count >= 7 + data_domain_length + dataLength + 2)
+                    if (frame.CheckCode == null && RcvBufferList.Count >= 7 + addressLength + dataLength + 2)
                     {
-                        frame.CheckCode = Tools.ByteListToHexString(RcvBufferList.GetRange(7 + data_domain_length + dataLength, 2));
+                        frame.CheckCode = Tools.ByteListToHexString(RcvBufferList.GetRange(7 + addressLength + dataLength, 2));
                     }
 
                     if (frame.CheckCode == null)
@@ -2024,8 +2024,8 @@ namespace DalmeRen
                     // The CRC covers everything after the 0x5A header up to the end of the data
                     // field, not the header or the CRC itself. For 3 data bytes on TCP that is
                     // 4+2+3 = 9 bytes from offset 1.
-                    byte[] checksum = RcvBufferList.GetRange(1, 6 + data_domain_length + dataLength).ToArray();
-                    byte[] frameBytes = RcvBufferList.GetRange(0, 7 + data_domain_length + dataLength + 2).ToArray();
+                    byte[] checksum = RcvBufferList.GetRange(1, 6 + addressLength + dataLength).ToArray();
+                    byte[] frameBytes = RcvBufferList.GetRange(0, 7 + addressLength + dataLength + 2).ToArray();
 
                     if (frame.CheckCode != null)
                     {
@@ -2042,7 +2042,7 @@ namespace DalmeRen
                             Console.WriteLine("frame error:" + frame.Header + "-" + frame.ControlProtocol + "-" + frame.DataLength + "-" + frame.DataParams + "-" + frame.CheckCode);
                         }
 
-                        RcvBufferList.RemoveRange(0, (7 + data_domain_length + dataLength + 2));
+                        RcvBufferList.RemoveRange(0, (7 + addressLength + dataLength + 2));
                         Console.WriteLine("RCV: " + BitConverter.ToString(frameBytes));
                         // The frame fields are filled in one at a time across calls and each is
                         // set only while null. The object must be reset after every consumed
@@ -2075,7 +2075,7 @@ namespace DalmeRen
                     if (rcvFrame.Header != null)
                     {
                         string cmdLine = "Setting succeed.";
-                        int recodeCode = 0;
+                        int resultCode = 0;
                         string softVersion = "";
                         //使用哪种协议
                         string header = "";
@@ -2094,19 +2094,19 @@ namespace DalmeRen
                         }
 
 
-                        string recoding = "";
+                        string commandName = "";
                         switch (header)
                         {
                             case Const.FRAME_CTRL_PPROT_GET_READER_INFO://获取读写器信息
 
-                                recoding = "GET_READER_INFO";
+                                commandName = "GET_READER_INFO";
                                 ReaderInformation readerInformation = new ReaderInformation();
                                 readerInformation = (ReaderInformation)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_ReaderInfo, readerInformation);
                                 velviVelDelegate.whenReceivedReaderInfo?.Invoke(readerInformation);
 
                                 break;
                             case Const.FRAME_CTRL_PROT_GET_INVENTORY_GB_TAG://gb标签信息
-                                recoding = "INVENTORY_GB_TAG";
+                                commandName = "INVENTORY_GB_TAG";
                                 GBTag gbtag = new GBTag();
                                 gbtag = (GBTag)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_GBTag, gbtag);
                                 // This turns the reader's 8-bit RSSI code into dB. The top 5 bits
@@ -2119,7 +2119,7 @@ namespace DalmeRen
 
                                 break;
                             case Const.FRAME_CTRL_PROT_GET_INVENTORY_TAG://标签信息
-                                recoding = "INVENTORY_TAG";
+                                commandName = "INVENTORY_TAG";
                                 Tag tag = new Tag();
                                 tag = (Tag)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_Tag, tag);
                                 // How an inventory tag reply is decoded depends on the
@@ -2154,18 +2154,18 @@ namespace DalmeRen
 
                                 break;
                             case Const.FRAME_CTRL_PPROT_GET_BASE_VERSION://获取读写器软件版本
-                                recoding = "GET_BASE_VERSION";
+                                commandName = "GET_BASE_VERSION";
                                 softVersion = Tools.FormatDataParamsToDec(rcvFrame.DataParams, ".");
                                 velviVelDelegate.whenReceivedBaseVersion?.Invoke(softVersion);
 
                                 break;
                             case Const.FRAME_CTRL_PROT_GET_SERIAL_PARAM://获取当前RS232串口波特率
-                                recoding = "GET_SERIAL_PARAM";
+                                commandName = "GET_SERIAL_PARAM";
                                 velviVelDelegate.whenReceivedSerialParam?.Invoke(Convert.ToByte(rcvFrame.DataParams, 16));
 
                                 break;
                             case Const.FRAME_CTRL_PROT_GET_ETHERNET_MAC://获取读写器以太网MAC地址
-                                recoding = "GET_ETHERNET_MAC";
+                                commandName = "GET_ETHERNET_MAC";
                                 // This puts a dash after each pair of hex digits except the last,
                                 // for example "A1B2C3" becomes "A1-B2-C3".
                                 softVersion = Regex.Replace(rcvFrame.DataParams, @"(\w{2}(?=[^$]))", @"$1-");
@@ -2174,7 +2174,7 @@ namespace DalmeRen
 
                                 break;
                             case Const.FRAME_CTRL_PROT_GET_ETHERNET_IP://获取读写器以太网IP地址相关参数
-                                recoding = "GET_ETHERNET_IP";
+                                commandName = "GET_ETHERNET_IP";
                                 EthernetIP ethernetIP = new EthernetIP();
                                 ethernetIP = (EthernetIP)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_EthernetIP, ethernetIP);
                                 velviVelDelegate.whenReceivedEthernetIP?.Invoke(ethernetIP);
@@ -2182,21 +2182,21 @@ namespace DalmeRen
 
                                 break;
                             case Const.FRAME_CTRL_PROT_GET_RS485://获取读写器RS485地址
-                                recoding = "GET_RS485";
+                                commandName = "GET_RS485";
                                 Rs485Param rs485Param = new Rs485Param();
                                 rs485Param = (Rs485Param)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_Rs485Param, rs485Param);
                                 velviVelDelegate.whenReceivedRs485Params?.Invoke(rs485Param);
 
                                 break;
                             case Const.FRAME_CTRL_PROT_GET_TCP_MODE://获取读写器当前以太网工作模式
-                                recoding = "GET_TCP_MODE";
+                                commandName = "GET_TCP_MODE";
                                 TcpMode tcpMode = new TcpMode();
                                 tcpMode = (TcpMode)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_TcpMode, tcpMode);
                                 velviVelDelegate.whenReceivedTcpMode?.Invoke(tcpMode);
 
                                 break;
                             case Const.FRAME_CTRL_PROT_GET_READER_TIME://获取读写器当前系统时间
-                                recoding = "GET_READER_TIME";
+                                commandName = "GET_READER_TIME";
                                 // The reply holds two 32-bit big-endian words. Only the first,
                                 // taken as a seconds timestamp, is used. A DateTime.MinValue
                                 // result is treated as a failed conversion, and in that case no
@@ -2211,28 +2211,28 @@ namespace DalmeRen
 
                                 break;
                             case Const.FRAME_CTRL_PROT_GET_TCP_HIGH_SPEED://获取读写器TCP高速模式
-                                recoding = "GET_TCP_HIGH_SPEED";
+                                commandName = "GET_TCP_HIGH_SPEED";
                                 TcpHighSpeed tcpHighSpeed = new TcpHighSpeed();
                                 tcpHighSpeed = (TcpHighSpeed)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_TcpHighSpeed, tcpHighSpeed);
                                 velviVelDelegate.whenReceivedTcpHighSpeed?.Invoke(tcpHighSpeed);
 
                                 break;
                             case Const.FRAME_CTRL_PROT_GET_GPI_STATE://获取读写器GPI电平状态
-                                recoding = "GET_GPI_STATE";
+                                commandName = "GET_GPI_STATE";
                                 GPIState gpiState = new GPIState();
                                 gpiState = (GPIState)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_GPIState, gpiState);
                                 velviVelDelegate.whenReceivedGPIState?.Invoke(gpiState);
 
                                 break;
                             case Const.FRAME_CTRL_PROT_GET_GPI_TRIGGER://获取指定GPI口的触发参数设置
-                                recoding = "GET_GPI_TRIGGER";
+                                commandName = "GET_GPI_TRIGGER";
                                 GPITriggerParams gpiTriggerParams = new GPITriggerParams();
                                 gpiTriggerParams = (GPITriggerParams)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_GPITrigger, gpiTriggerParams);
                                 velviVelDelegate.whenReceivedGPITriggerParams?.Invoke(gpiTriggerParams);
 
                                 break;
                             case Const.FRAME_CTRL_PROT_GET_EAS://获取读写器EAS参数
-                                recoding = "GET_EAS";
+                                commandName = "GET_EAS";
                                 EasInfo easInfo = new EasInfo();
                                 List<Parameter> parameters = new List<Parameter>();
                                 parameters.Add(new Parameter()
@@ -2282,14 +2282,14 @@ namespace DalmeRen
 
                                 break;
                             case Const.FRAME_CTRL_PROT_GET_BASE_BAND://获取读写器EPC基带参数
-                                recoding = "GET_BASE_BAND";
+                                commandName = "GET_BASE_BAND";
                                 EPCBaseband epcBaseband = new EPCBaseband();
                                 epcBaseband = (EPCBaseband)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_EPCBaseband, epcBaseband);
                                 velviVelDelegate.whenReceivedEPCBaseband?.Invoke(epcBaseband);
 
                                 break;
                             case Const.FRAME_CTRL_PROT_GET_POWER://获取读写器功率
-                                recoding = "GET_POWER";
+                                commandName = "GET_POWER";
                                 AntPower antPower = new AntPower();
                                 antPower = (AntPower)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_Power, antPower);
 
@@ -2297,13 +2297,13 @@ namespace DalmeRen
 
                                 break;
                             case Const.FRAME_CTRL_PROT_GET_FREQ_RANGE://获取读写器运行频区
-                                recoding = "GET_FREQ_RANGE";
+                                commandName = "GET_FREQ_RANGE";
                                 var freqRECode = Tools.FormatDataParamsToDec(rcvFrame.DataParams, "");
                                 velviVelDelegate.whenReceivedFreqRange?.Invoke(int.Parse(freqRECode));
 
                                 break;
                             case Const.FRAME_CTRL_PROT_GET_AUTO_DORMANCY://获取读写器自动休眠参数
-                                recoding = "GET_AUTO_FREE";
+                                commandName = "GET_AUTO_FREE";
                                 AutoFree autoFree = new AutoFree();
                                 autoFree = (AutoFree)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_AutoFree, autoFree);
 
@@ -2311,14 +2311,14 @@ namespace DalmeRen
 
                                 break;
                             case Const.FRAME_CTRL_PROT_GET_TAG_LOG://获取读写器过滤值
-                                recoding = "GET_Filter";
+                                commandName = "GET_Filter";
                                 Filter filter = new Filter();
                                 filter = (Filter)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_Filter, filter);
                                 velviVelDelegate.whenReceivedFilter?.Invoke(filter);
 
                                 break;
                             case Const.FRAME_CTRL_PROT_GET_RESIDENCE_TIME://获取当前读写器天线驻留时间和跳频频点驻留时间
-                                recoding = "GET_RESIDENCE_TIME";
+                                commandName = "GET_RESIDENCE_TIME";
                                 ResidenceTime residenceTime = new ResidenceTime();
                                 residenceTime = (ResidenceTime)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_ResidenceTime, residenceTime);
 
@@ -2329,7 +2329,7 @@ namespace DalmeRen
 
                                 break;
                             case Const.FRAME_CTRL_PROT_GET_FREQUENCY://获取工作频率模式
-                                recoding = "GET_FREQUENCY";
+                                commandName = "GET_FREQUENCY";
                                 Frequency frequency = new Frequency();
                                 frequency = (Frequency)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_Frequency, frequency);
 
@@ -2340,488 +2340,488 @@ namespace DalmeRen
                             case Const.FRAME_CTRL_PROT_GB_TAG_READ_END://gb三合一发送完毕
                             case Const.FRAME_CTRL_PROT_ETC_READ_END://标签读取结束
                                 {
-                                    recoding = "READ_END";
+                                    commandName = "READ_END";
                                     int endCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                     velviVelDelegate.whenReceivedTagReadEnd?.Invoke((ReadEndReasonCode)endCode);
                                 }
                                 break;
                             case Const.FRAME_CTRL_PROT_BASE_STOP://停止命令响应
-                                recoding = "STOP";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                commandName = "STOP";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                 cmdLine = "Stop succeed.";
-                                if (recodeCode == 0x01)
+                                if (resultCode == 0x01)
                                 {
                                     cmdLine = "System error.";
                                 }
-                                velviVelDelegate.whenReceivedBaseStop?.Invoke(recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedBaseStop?.Invoke(resultCode, cmdLine);
                                 break;
                             case Const.FRAME_CTRL_PROT_HEART_BEAT://心跳包
                                 // The heartbeat is echoed back exactly as received, including the
-                                // RS-485 address when there is one. It gets no recoding, so no
+                                // RS-485 address when there is one. It gets no command name, so no
                                 // command-text callback is raised for it.
                                 byte[] heartBeatReply = Tools.HexStringToByteArray(rcvFrame.Header + rcvFrame.ControlProtocol + rcvFrame.SerialDeviceMac + rcvFrame.DataLength + rcvFrame.DataParams + rcvFrame.CheckCode);
                                 portHandler.Send(heartBeatReply);
                                 break;
                             case Const.FRAME_CTRL_PROT_SET_SERIAL_PARAM://设置RS232串口波特率
-                                recoding = "SET_SERIAL_PARAM";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
-                                if (recodeCode == 0x01)
+                                commandName = "SET_SERIAL_PARAM";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                if (resultCode == 0x01)
                                 {
                                     cmdLine = "Setting Failed.This baud rate is not supported.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("RS232", recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("RS232", resultCode, cmdLine);
 
 
                                 break;
                             case Const.FRAME_CTRL_PROT_SET_RS485://设置读写器RS485地址
-                                recoding = "SET_RS485";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
-                                if (recodeCode == 0x01)
+                                commandName = "SET_RS485";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                if (resultCode == 0x01)
                                 {
                                     cmdLine = "Other error.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("RS485", recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("RS485", resultCode, cmdLine);
 
 
                                 break;
                             case Const.FRAME_CTRL_PROT_SET_ETHERNET_IP://设置读写器以太网IP地址相关参数
-                                recoding = "SET_ETHERNET_IP";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
-                                if (recodeCode == 0x01)
+                                commandName = "SET_ETHERNET_IP";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                if (resultCode == 0x01)
                                 {
                                     cmdLine = "Reader IP parameters error.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("Ethernet", recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("Ethernet", resultCode, cmdLine);
 
 
                                 break;
                             case Const.FRAME_CTRL_PROT_SET_READER_TIME://设置读写器时间
-                                recoding = "SET_READER_TIME";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
-                                if (recodeCode == 0x01)
+                                commandName = "SET_READER_TIME";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                if (resultCode == 0x01)
                                 {
                                     cmdLine = "RTC setting failed.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("Time", recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("Time", resultCode, cmdLine);
 
 
                                 break;
                             case Const.FRAME_CTRL_PROT_SET_TCP_MODE://设置读写器以太网工作模式
-                                recoding = "SET_TCP_MODE";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
-                                if (recodeCode == 0x01)
+                                commandName = "SET_TCP_MODE";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                if (resultCode == 0x01)
                                 {
                                     cmdLine = "Server IP parameter error.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("TCP Server", recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("TCP Server", resultCode, cmdLine);
 
 
                                 break;
                             case Const.FRAME_CTRL_PROT_SET_BEEP://设置读写器蜂鸣器
-                                recoding = "SET_BEEP";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
-                                if (recodeCode == 0x01)
+                                commandName = "SET_BEEP";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                if (resultCode == 0x01)
                                 {
                                     cmdLine = "Setting failed.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("Beep", recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("Beep", resultCode, cmdLine);
 
                                 break;
                             case Const.FRAME_CTRL_PROT_SET_BEEP_ON_OFF://设置读写器蜂鸣器开关
-                                recoding = "SET_BEEP_ON_OFF";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
-                                if (recodeCode == 0x01)
+                                commandName = "SET_BEEP_ON_OFF";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                if (resultCode == 0x01)
                                 {
                                     cmdLine = "Setting failed.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("Beep On/Off", recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("Beep On/Off", resultCode, cmdLine);
 
                                 break;
                             case Const.FRAME_CTRL_PROT_SET_GPO://设置读写器GPO端口初始状态
-                                recoding = "SET_GPO";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                commandName = "SET_GPO";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
 
-                                if (recodeCode == 0x01)
+                                if (resultCode == 0x01)
                                 {
                                     cmdLine = "The port parameter that reader hardware does not support.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("GPO", recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("GPO", resultCode, cmdLine);
 
                                 break;
                             case Const.FRAME_CTRL_PROT_SET_GPI_TRIGGER://设置读写器GPI口触发参数
-                                recoding = "SET_GPI_TRIGGER";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                commandName = "SET_GPI_TRIGGER";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
 
-                                if (recodeCode == 0x01)
+                                if (resultCode == 0x01)
                                 {
                                     cmdLine = "The port parameter that reader hardware does not support.";
                                 }
-                                else if (recodeCode == 0x02)
+                                else if (resultCode == 0x02)
                                 {
                                     cmdLine = "Parameter missing.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("GPI trigger settings", recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("GPI trigger settings", resultCode, cmdLine);
 
 
                                 break;
                             case Const.FRAME_CTRL_PROT_SET_EAS://设置读写器EAS参数
-                                recoding = "SET_EAS";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                commandName = "SET_EAS";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
 
-                                if (recodeCode == 0x01)
+                                if (resultCode == 0x01)
                                 {
                                     cmdLine = "Setting failed.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("EAS", recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("EAS", resultCode, cmdLine);
 
 
                                 break;
                             case Const.FRAME_CTRL_PROT_SET_FREQ_RANGE://设置读写器运行频区
-                                recoding = "SET_FREQ_RANGE";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
-                                if (recodeCode == 0x01)
+                                commandName = "SET_FREQ_RANGE";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                if (resultCode == 0x01)
                                 {
                                     cmdLine = "The frequency range parameter that reader hardware does not support.";
                                 }
-                                else if (recodeCode == 0x02)
+                                else if (resultCode == 0x02)
                                 {
                                     cmdLine = "Save failed.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("Frequency Range", recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("Frequency Range", resultCode, cmdLine);
 
 
                                 break;
                             case Const.FRAME_CTRL_PROT_SET_BASE_BAND://设置读写器EPC基带参数
-                                recoding = "SET_BASE_BAND";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
-                                if (recodeCode == 0x01)
+                                commandName = "SET_BASE_BAND";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                if (resultCode == 0x01)
                                 {
                                     cmdLine = "The baseband that reader hardware does not support.";
                                 }
-                                else if (recodeCode == 0x02)
+                                else if (resultCode == 0x02)
                                 {
                                     cmdLine = "QV error.";
                                 }
-                                else if (recodeCode == 0x03)
+                                else if (resultCode == 0x03)
                                 {
                                     cmdLine = "Session error.";
                                 }
-                                else if (recodeCode == 0x04)
+                                else if (resultCode == 0x04)
                                 {
                                     cmdLine = "Search Type error.";
                                 }
-                                else if (recodeCode == 0x05)
+                                else if (resultCode == 0x05)
                                 {
                                     cmdLine = "Other parameters error.";
                                 }
-                                else if (recodeCode == 0x06)
+                                else if (resultCode == 0x06)
                                 {
                                     cmdLine = "Save failed.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("EPC Baseband", recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("EPC Baseband", resultCode, cmdLine);
 
                                 break;
                             case Const.FRAME_CTRL_PROT_SET_POWER://设置读写器功率
-                                recoding = "SET_POWER";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
-                                if (recodeCode == 0x01)
+                                commandName = "SET_POWER";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                if (resultCode == 0x01)
                                 {
                                     cmdLine = "The port parameters that reader hardware does not support.";
                                 }
-                                if (recodeCode == 0x02)
+                                if (resultCode == 0x02)
                                 {
                                     cmdLine = "The power parameters that reader hardware does not support.";
                                 }
-                                if (recodeCode == 0x03)
+                                if (resultCode == 0x03)
                                 {
                                     cmdLine = "Save failed.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("Ant Power", recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("Ant Power", resultCode, cmdLine);
 
                                 break;
                             case Const.FRAME_CTRL_PROT_SET_AUTO_DORMANCY://设置读写器休眠模式参数
 
-                                recoding = "SET_AUTO_FREE";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
-                                if (recodeCode == 0x01)
+                                commandName = "SET_AUTO_FREE";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                if (resultCode == 0x01)
                                 {
                                     cmdLine = "Mode parameter error.";
                                 }
-                                else if (recodeCode == 0x02)
+                                else if (resultCode == 0x02)
                                 {
                                     cmdLine = "Other parameters error.";
                                 }
-                                else if (recodeCode == 0x03)
+                                else if (resultCode == 0x03)
                                 {
                                     cmdLine = "Save failed.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("Auto Free", recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("Auto Free", resultCode, cmdLine);
 
                                 break;
                             case Const.FRAME_CTRL_PROT_SET_TAG_LOG://设置读写器过滤值
-                                recoding = "SET_FILTER";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
-                                if (recodeCode == 0x01)
+                                commandName = "SET_FILTER";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                if (resultCode == 0x01)
                                 {
                                     cmdLine = "Parameters error.";
                                 }
-                                else if (recodeCode == 0x02)
+                                else if (resultCode == 0x02)
                                 {
                                     cmdLine = "Save failed.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("Filter", recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("Filter", resultCode, cmdLine);
 
                                 break;
                             case Const.FRAME_CTRL_PROT_SET_RESIDENCE_TIME://设置读写器天线驻留时间和跳频频点驻留时间
-                                recoding = "SET_RESIDENCE_TIME";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
-                                if (recodeCode != 0x00)
+                                commandName = "SET_RESIDENCE_TIME";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                if (resultCode != 0x00)
                                 {
                                     cmdLine = "Save failed.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("Residence Time", recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("Residence Time", resultCode, cmdLine);
 
                                 break;
                             case Const.FRAME_CTRL_PROT_SET_FREQUENCY://设置工作频率模式
-                                recoding = "SET_FREQUENCY";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
-                                if (recodeCode == 0x01)
+                                commandName = "SET_FREQUENCY";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                if (resultCode == 0x01)
                                 {
                                     cmdLine = "The channel number is not within the current frequency band.";
                                 }
-                                else if (recodeCode == 0x02)
+                                else if (resultCode == 0x02)
                                 {
                                     cmdLine = "Invalid frequency.";
                                 }
-                                else if (recodeCode == 0x03)
+                                else if (resultCode == 0x03)
                                 {
                                     cmdLine = "Other parameters error.";
                                 }
-                                else if (recodeCode == 0x04)
+                                else if (resultCode == 0x04)
                                 {
                                     cmdLine = "Save failed.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("Frequency", recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("Frequency", resultCode, cmdLine);
 
                                 break;
                             case Const.FRAME_CTRL_PROT_BASE_INVENTORY_GB://标签盘点
-                                recoding = "INVENTORY_GB";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                commandName = "INVENTORY_GB";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                 cmdLine = "Read succeed.";
-                                if (recodeCode == 0x01)
+                                if (resultCode == 0x01)
                                 {
                                     cmdLine = "Antenna parameter error.";
                                 }
-                                else if (recodeCode == 0x02)
+                                else if (resultCode == 0x02)
                                 {
                                     cmdLine = "Selection parameter error.";
                                 }
-                                else if (recodeCode == 0x03)
+                                else if (resultCode == 0x03)
                                 {
                                     cmdLine = "TID read parameters error.";
                                 }
-                                else if (recodeCode == 0x04)
+                                else if (resultCode == 0x04)
                                 {
                                     cmdLine = "User data read parameters error.";
                                 }
-                                else if (recodeCode == 0x05)
+                                else if (resultCode == 0x05)
                                 {
                                     cmdLine = "Other parameters error.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("Read", recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("Read", resultCode, cmdLine);
 
 
                                 break;
                             case Const.FRAME_CTRL_PROT_BASE_INVENTORY_EPC://标签盘点
-                                recoding = "INVENTORY";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                commandName = "INVENTORY";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
                                 cmdLine = "Read succeed.";
-                                if (recodeCode == 0x01)
+                                if (resultCode == 0x01)
                                 {
                                     cmdLine = "Antenna parameter error.";
                                 }
-                                else if (recodeCode == 0x02)
+                                else if (resultCode == 0x02)
                                 {
                                     cmdLine = "Selection parameter error.";
                                 }
-                                else if (recodeCode == 0x03)
+                                else if (resultCode == 0x03)
                                 {
                                     cmdLine = "TID read parameters error.";
                                 }
-                                else if (recodeCode == 0x04)
+                                else if (resultCode == 0x04)
                                 {
                                     cmdLine = "User data read parameters error.";
                                 }
-                                else if (recodeCode == 0x05)
+                                else if (resultCode == 0x05)
                                 {
                                     cmdLine = "Reserved data read parameters error.";
                                 }
-                                else if (recodeCode == 0x06)
+                                else if (resultCode == 0x06)
                                 {
                                     cmdLine = "Other parameters error.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("Read", recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("Read", resultCode, cmdLine);
                                 break;
                             case Const.FRAME_CTRL_PROT_WRITE_EPC://写卡
-                                recoding = "WRITE";
+                                commandName = "WRITE";
                                 string wordStart = "";
                                 // The write reply's first byte is the result code. A 4-byte reply
                                 // whose second byte is 01 also carries a 16-bit word address,
                                 // which is added to the message.
-                                recodeCode = Convert.ToByte(rcvFrame.DataParams.Substring(0, 2), 16);
+                                resultCode = Convert.ToByte(rcvFrame.DataParams.Substring(0, 2), 16);
                                 if (rcvFrame.DataParams.Length == 8 && rcvFrame.DataParams.Substring(2, 2) == "01")
                                 {
                                     int wordAdd = Convert.ToInt16(rcvFrame.DataParams.Substring(4, 4), 16);
                                     wordStart = "Word address:" + wordAdd.ToString();
                                 }
-                                if (recodeCode == 0x00)
+                                if (resultCode == 0x00)
                                 {
                                     cmdLine = "Write succeed.";
                                 }
-                                else if (recodeCode == 0x01)
+                                else if (resultCode == 0x01)
                                 {
                                     cmdLine = "Antenna parameter error.";
                                 }
-                                else if (recodeCode == 0x02)
+                                else if (resultCode == 0x02)
                                 {
                                     cmdLine = "Selection parameter error.";
                                 }
-                                else if (recodeCode == 0x03)
+                                else if (resultCode == 0x03)
                                 {
                                     cmdLine = "Write parameter error.";
                                 }
-                                else if (recodeCode == 0x04)
+                                else if (resultCode == 0x04)
                                 {
                                     cmdLine = "CRC check error.";
                                 }
-                                else if (recodeCode == 0x05)
+                                else if (resultCode == 0x05)
                                 {
                                     cmdLine = "Deficit power.";
                                 }
-                                else if (recodeCode == 0x06)
+                                else if (resultCode == 0x06)
                                 {
                                     cmdLine = "Data area overflow.";
                                 }
-                                else if (recodeCode == 0x07)
+                                else if (resultCode == 0x07)
                                 {
                                     cmdLine = "Data area is locked.";
                                 }
-                                else if (recodeCode == 0x08)
+                                else if (resultCode == 0x08)
                                 {
                                     cmdLine = "Access password error.";
                                 }
-                                else if (recodeCode == 0x09)
+                                else if (resultCode == 0x09)
                                 {
                                     cmdLine = "Other tags error.";
                                 }
-                                else if (recodeCode == 0x0A)
+                                else if (resultCode == 0x0A)
                                 {
                                     cmdLine = "Tag missing.";
                                 }
-                                else if (recodeCode == 0x0B)
+                                else if (resultCode == 0x0B)
                                 {
                                     cmdLine = "Send command error.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("Write", recodeCode, cmdLine + wordStart);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("Write", resultCode, cmdLine + wordStart);
                                 break;
                             case Const.FRAME_CTRL_PROT_LOCK_EPC://锁定
-                                recoding = "LOCK";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
-                                if (recodeCode == 0x00)
+                                commandName = "LOCK";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                if (resultCode == 0x00)
                                 {
                                     cmdLine = "Option success.";
                                 }
-                                else if (recodeCode == 0x01)
+                                else if (resultCode == 0x01)
                                 {
                                     cmdLine = "Antenna parameter error.";
                                 }
-                                else if (recodeCode == 0x02)
+                                else if (resultCode == 0x02)
                                 {
                                     cmdLine = "Selection parameter error.";
                                 }
-                                else if (recodeCode == 0x03)
+                                else if (resultCode == 0x03)
                                 {
                                     cmdLine = "Lock parameter error.";
                                 }
-                                else if (recodeCode == 0x04)
+                                else if (resultCode == 0x04)
                                 {
                                     cmdLine = "CRC check error.";
                                 }
-                                else if (recodeCode == 0x05)
+                                else if (resultCode == 0x05)
                                 {
                                     cmdLine = "Deficit power .";
                                 }
-                                else if (recodeCode == 0x06)
+                                else if (resultCode == 0x06)
                                 {
                                     cmdLine = "Data area overflow.";
                                 }
-                                else if (recodeCode == 0x07)
+                                else if (resultCode == 0x07)
                                 {
                                     cmdLine = "Data area is locked.";
                                 }
-                                else if (recodeCode == 0x08)
+                                else if (resultCode == 0x08)
                                 {
                                     cmdLine = "Access password error.";
                                 }
-                                else if (recodeCode == 0x09)
+                                else if (resultCode == 0x09)
                                 {
                                     cmdLine = "Other tags error.";
                                 }
-                                else if (recodeCode == 0x0A)
+                                else if (resultCode == 0x0A)
                                 {
                                     cmdLine = "Tag missing.";
                                 }
-                                else if (recodeCode == 0x0B)
+                                else if (resultCode == 0x0B)
                                 {
                                     cmdLine = "Send command error.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("Lock", recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("Lock", resultCode, cmdLine);
                                 break;
                             case Const.FRAME_CTRL_PROT_KILL_EPC://销毁
-                                recoding = "KILL";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
-                                if (recodeCode == 0x00)
+                                commandName = "KILL";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                if (resultCode == 0x00)
                                 {
                                     cmdLine = "Kill succeed.";
                                 }
-                                else if (recodeCode == 0x01)
+                                else if (resultCode == 0x01)
                                 {
                                     cmdLine = "Antenna parameter error.";
                                 }
-                                else if (recodeCode == 0x02)
+                                else if (resultCode == 0x02)
                                 {
                                     cmdLine = "Selection parameter error.";
                                 }
-                                else if (recodeCode == 0x03)
+                                else if (resultCode == 0x03)
                                 {
                                     cmdLine = "CRC check error.";
                                 }
-                                else if (recodeCode == 0x04)
+                                else if (resultCode == 0x04)
                                 {
                                     cmdLine = "Deficit power.";
                                 }
-                                else if (recodeCode == 0x05)
+                                else if (resultCode == 0x05)
                                 {
                                     cmdLine = "Kill password error.";
                                 }
-                                else if (recodeCode == 0x06)
+                                else if (resultCode == 0x06)
                                 {
                                     cmdLine = "Other tags error.";
                                 }
-                                else if (recodeCode == 0x07)
+                                else if (resultCode == 0x07)
                                 {
                                     cmdLine = "Tag missing.";
                                 }
-                                else if (recodeCode == 0x08)
+                                else if (resultCode == 0x08)
                                 {
                                     cmdLine = "Send command error.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("Kill", recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("Kill", resultCode, cmdLine);
                                 break;
                             case Const.FRAME_CTRL_PROT_SET_TEMPERATURE_CTRL_PARAMS://设置温度模式下运行的温度参数
-                                recoding = "SET_TEMPERATURE_CONTROL";
-                                recodeCode = Convert.ToInt32(rcvFrame.DataParams, 16);
-                                if (recodeCode == 0x00)
+                                commandName = "SET_TEMPERATURE_CONTROL";
+                                resultCode = Convert.ToInt32(rcvFrame.DataParams, 16);
+                                if (resultCode == 0x00)
                                 {
                                     cmdLine = "Set succeed.";
                                 }
@@ -2829,16 +2829,16 @@ namespace DalmeRen
                                 {
                                     cmdLine = "Set failed.";
                                 }
-                                velviVelDelegate.whenReceivedSetResult?.Invoke("Set Temperature Control", recodeCode, cmdLine);
+                                velviVelDelegate.whenReceivedSetResult?.Invoke("Set Temperature Control", resultCode, cmdLine);
                                 break;
                             case Const.FRAME_CTRL_PROT_GET_TEMPERATURE_CTRL_PARAMS:
-                                recoding = "GET_TEMPERATURE_CONTROL";
+                                commandName = "GET_TEMPERATURE_CONTROL";
                                 TemperatureControl temperatureControl = new TemperatureControl();
                                 temperatureControl = (TemperatureControl)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_Temperature_Control, temperatureControl);
                                 velviVelDelegate.whenReceivedTemperatureControl?.Invoke(temperatureControl.CurrentTemperature);
                                 break;
                             case Const.FRAME_CTRL_PROT_GET_MCU_TEMPERATURE:
-                                recoding = "GET_WORK_TEMPERATURE";
+                                commandName = "GET_WORK_TEMPERATURE";
                                 WorkTemperature workTemperature = new WorkTemperature();
                                 workTemperature = (WorkTemperature)Tools.FormatDataParamStringHasPID(rcvFrame.DataParams, Const.PID_WORK_Temperature, workTemperature);
 
@@ -2861,11 +2861,11 @@ namespace DalmeRen
                         // and frames that failed the CRC.
                         velviVelDelegate.whenReceivedData?.Invoke(Tools.FrameToByteArray(rcvFrame));
 
-                        // Frames with no recoding set, such as heartbeats, trigger events and
+                        // Frames with no command name set, such as heartbeats, trigger events and
                         // unknown codes, produce no command-text callback.
-                        if (recoding != "")
+                        if (commandName != "")
                         {
-                            velviVelDelegate.whenReceivedCommandText?.Invoke(recoding + " Received: " + rcvFrame.Header + rcvFrame.ControlProtocol + rcvFrame.DataLength + rcvFrame.DataParams + rcvFrame.CheckCode);
+                            velviVelDelegate.whenReceivedCommandText?.Invoke(commandName + " Received: " + rcvFrame.Header + rcvFrame.ControlProtocol + rcvFrame.DataLength + rcvFrame.DataParams + rcvFrame.CheckCode);
 
                         }
                     }
