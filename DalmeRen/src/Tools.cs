@@ -427,61 +427,61 @@ namespace DalmeRen
         /// <summary>
         /// Before start read script,create a struct definition based on return data. set value to struct object for every line data.
         /// </summary>
-        /// <param name="objEnum">object</param>
+        /// <param name="structObj">object</param>
         /// <param name="values">key value array</param>
-        public static object SetStructValue(object objEnum, KeyValue[] values)
+        public static object SetStructValue(object structObj, KeyValue[] values)
         {
             // Fills public fields whose names match keys. Numeric fields are parsed from hex
             // strings. Missing or null keys leave the field alone, and field types not listed are
             // ignored.
-            if (objEnum == null)
+            if (structObj == null)
                 return null;
-            System.Reflection.FieldInfo[] fieldinfoArr = objEnum.GetType().GetFields();
+            System.Reflection.FieldInfo[] fieldinfoArr = structObj.GetType().GetFields();
             List<KeyValue> query;
             for (int i = 0; i < fieldinfoArr.Length; i++)
             {
-                System.Reflection.FieldInfo stInfo = fieldinfoArr[i];
+                System.Reflection.FieldInfo fieldInfo = fieldinfoArr[i];
                 // Only the first match is used if a key appears twice.
-                query = (from t in values where t.Key == stInfo.Name select t).ToList();
+                query = (from t in values where t.Key == fieldInfo.Name select t).ToList();
                 if (query == null || query.Count <= 0 || query[0].Value == null)
                 {
                     continue;
                 }
 
-                if (stInfo.FieldType == typeof(System.Byte))
+                if (fieldInfo.FieldType == typeof(System.Byte))
                 {
-                    stInfo.SetValue(objEnum, Convert.ToByte(query[0].Value.ToString(), 16));
+                    fieldInfo.SetValue(structObj, Convert.ToByte(query[0].Value.ToString(), 16));
                 }
-                else if (stInfo.FieldType == typeof(Byte?))
+                else if (fieldInfo.FieldType == typeof(Byte?))
                 {
-                    stInfo.SetValue(objEnum, Convert.ToByte(query[0].Value.ToString(), 16));
+                    fieldInfo.SetValue(structObj, Convert.ToByte(query[0].Value.ToString(), 16));
                 }
-                else if (stInfo.FieldType == typeof(UInt16))
+                else if (fieldInfo.FieldType == typeof(UInt16))
                 {
-                    stInfo.SetValue(objEnum, Convert.ToUInt16(query[0].Value.ToString(), 16));
+                    fieldInfo.SetValue(structObj, Convert.ToUInt16(query[0].Value.ToString(), 16));
                 }
-                else if (stInfo.FieldType == typeof(Int32))
+                else if (fieldInfo.FieldType == typeof(Int32))
                 {
-                    stInfo.SetValue(objEnum, Convert.ToInt32(query[0].Value.ToString(), 16));
+                    fieldInfo.SetValue(structObj, Convert.ToInt32(query[0].Value.ToString(), 16));
                 }
-                else if (stInfo.FieldType == typeof(UInt32))
+                else if (fieldInfo.FieldType == typeof(UInt32))
                 {
-                    stInfo.SetValue(objEnum, Convert.ToUInt32(query[0].Value.ToString(), 16));
+                    fieldInfo.SetValue(structObj, Convert.ToUInt32(query[0].Value.ToString(), 16));
                 }
-                else if (stInfo.FieldType == typeof(string))
+                else if (fieldInfo.FieldType == typeof(string))
                 {
-                    stInfo.SetValue(objEnum, query[0].Value.ToString());
+                    fieldInfo.SetValue(structObj, query[0].Value.ToString());
                 }
-                else if (stInfo.FieldType == typeof(Int16))
+                else if (fieldInfo.FieldType == typeof(Int16))
                 {
-                    stInfo.SetValue(objEnum, Convert.ToInt16(query[0].Value.ToString(), 16));
+                    fieldInfo.SetValue(structObj, Convert.ToInt16(query[0].Value.ToString(), 16));
                 }
-                else if (stInfo.FieldType == typeof(EasAction))
+                else if (fieldInfo.FieldType == typeof(EasAction))
                 {
-                    stInfo.SetValue(objEnum, query[0].Value);
+                    fieldInfo.SetValue(structObj, query[0].Value);
                 }
             }
-            return objEnum;
+            return structObj;
         }
         #endregion
         #region FormatDataParamStringHasPID
@@ -490,8 +490,8 @@ namespace DalmeRen
         /// </summary>
         /// <param name="dataParams">response data</param>
         /// <param name="parameterList">structure definition</param>
-        /// <param name="objEnum">structure object</param>
-        public static object FormatDataParamStringHasPID(string dataParams, List<Parameter> parameterList, object objEnum)
+        /// <param name="structObj">structure object</param>
+        public static object FormatDataParamStringHasPID(string dataParams, List<Parameter> parameterList, object structObj)
         {
             // Walks dataParams in hex-character order. A parameter with a PID is used only if the
             // next byte equals it, and otherwise the entry is skipped without moving forward.
@@ -554,10 +554,10 @@ namespace DalmeRen
                 }
             }
             //set value
-            if (_objValue != null && objEnum != null)
+            if (_objValue != null && structObj != null)
             {
-                SetStructValue(objEnum, _objValue);
-                return objEnum;
+                SetStructValue(structObj, _objValue);
+                return structObj;
             }
             else
             {
