@@ -413,7 +413,7 @@ namespace AsReaderP52N_Demo
             }
             else if (TcpServerPort.Text == "")
             {
-                ShowMessage("Please input port."); ;
+                ShowMessage("Please input port.");
             }
             else
             {
